@@ -1,0 +1,19 @@
+#region 引用命名空间
+
+using System.ORM;
+using ObdaTix.ManageSystem.Library.Data.Base;
+using ObdaTix.ORM;
+
+#endregion
+
+namespace ObdaTix.ManageSystem.Library.Data
+{
+    /// <summary>
+    /// 表SRSMS3_Passageway DAL操作辅助类
+    /// 创建于：2016/12/30 19:35:52
+    /// 说明：该类提供了表SRSMS3_Passageway的扩展操作方法
+    /// </summary>
+    public class SRSMS3_Passageway : SRSMS3_PassagewayBase    
+    {   
+    }
+}
