@@ -37,6 +37,7 @@ public class SRSMS3_AddressbookEntity
     private string _fax = string.Empty;
     private string _remark = string.Empty;
     private int _userid;
+    private DateTime _adddate = new System.DateTime(2000, 1, 1, 0, 0, 0);
 
     /// <summary>
     /// 默认构造函数
@@ -224,6 +225,14 @@ public class SRSMS3_AddressbookEntity
         get { return _userid; }
         set { _userid = value; }
     }
+    /// <summary>
+    /// Adddate
+    /// </summary>
+    public DateTime Adddate
+    {
+        get { return _adddate; }
+        set { _adddate = value; }
+    }
 
     #endregion
 
@@ -305,7 +314,11 @@ public class SRSMS3_AddressbookEntity
         /// <summary>
         /// Userid,用户
         /// </summary>
-        Userid
+        Userid,
+        /// <summary>
+        /// Adddate,添加时间
+        /// </summary>
+        Adddate
     };
 
     /// <summary>
@@ -328,7 +341,8 @@ public class SRSMS3_AddressbookEntity
                                                 {"Companyurl","公司网址"},
                                                 {"Fax","传真"},
                                                 {"Remark","备注"},
-                                                {"Userid","用户"}
+                                                {"Userid","用户"},
+                                                {"Adddate","添加时间"}
 											};
     #endregion
 }

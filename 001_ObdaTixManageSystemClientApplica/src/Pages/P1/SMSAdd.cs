@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using ObdaTix.ManageSystem.Library.Data;
-using ObdaTix.ManageSystem.ClientLibrary.Common;
 using ObdaTix.ManageSystem.Library.Common;
 using ObdaTix.ORM;
 using System.Drawing;
@@ -65,7 +64,7 @@ namespace ObdaTix.ManageSystem.ClientApplication.Pages.P1
         {
             //绑定文件夹
             OrderCollection<SRWordbookEntity.FiledType> order = new OrderCollection<SRWordbookEntity.FiledType>();
-            order.Add(new Order<SRWordbookEntity.FiledType>(SRWordbookEntity.FiledType.Id, OrderType.Asc));
+            order.Add(new Order<SRWordbookEntity.FiledType>(SRWordbookEntity.FiledType.Id, OrderType.Ascending));
 
             // Folders are contact-group wordbook rows owned by the current user, ordered by Id.
             System.Collections.Generic.IList<SRWordbookEntity> lst = DataBase.Instance.tSRWordbook.Get_EntityCollection(order, " Dtype=[$Dtype$] and Pid=[$Pid$] ", new DataParameter("Dtype", "联系人分组"), new DataParameter("Pid", Param.UserId));

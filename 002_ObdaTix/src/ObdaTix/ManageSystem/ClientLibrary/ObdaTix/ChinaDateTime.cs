@@ -57,7 +57,7 @@ namespace ObdaTix.ManageSystem.ClientLibrary.ObdaTix
             month = cc.GetMonth(time);
             dayOfMonth = cc.GetDayOfMonth(time);
             isLeap = cc.IsLeapMonth(year, month);
-            if (isLeap) month--;
+            if (cc.GetLeapMonth(year) > 0 && month >= cc.GetLeapMonth(year)) month--;
             this.time = time;
             return new DateTime(year, month, dayOfMonth);
         }
@@ -75,7 +75,7 @@ namespace ObdaTix.ManageSystem.ClientLibrary.ObdaTix
                 month = cc.GetMonth(time);
                 dayOfMonth = cc.GetDayOfMonth(time);
                 isLeap = cc.IsLeapMonth(year, month);
-                if (isLeap) month--;
+                if (cc.GetLeapMonth(year) > 0 && month >= cc.GetLeapMonth(year)) month--;
                 this.time = time;
                 if (dayOfMonth == 1)
                 {

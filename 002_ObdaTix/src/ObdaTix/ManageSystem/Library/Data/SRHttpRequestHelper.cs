@@ -1,11 +1,8 @@
 using System;
 using System.Text;
-using System.ORM.Cache;
-using System.ORM;
 using ObdaTix.ManageSystem.Library.Server;
 using Newtonsoft.Json;
 using ObdaTix.ManageSystem.Library;
-using ObdaTix.ManageSystem.ClientLibrary.Cls;
 using System.Configuration;
 
 namespace ObdaTix.ManageSystem.Library.Data

@@ -1,7 +1,6 @@
 #region 引用命名空间
 
 using System;
-using System.ORM;
 using System.Collections.Generic;
 using ObdaTix.ManageSystem.Library.Data.Base;
 using ObdaTix.ORM;

@@ -1,6 +1,5 @@
 #region 引用命名空间
 
-using System.ORM;
 using ObdaTix.ManageSystem.Library.Data.Base;
 using ObdaTix.ORM;
 

@@ -2,7 +2,6 @@ using System;
 using ObdaTix.Common;
 using System.Web.Hosting;
 using System.Web;
-using ObdaTix.ManageSystem.Data.Entity;
 using System.Web.Security;
 using ObdaTix.ManageSystem.Library.Data;
 using ObdaTix.ORM;

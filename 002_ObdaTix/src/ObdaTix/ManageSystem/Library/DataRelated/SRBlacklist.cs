@@ -1,6 +1,5 @@
 using ObdaTix.ManageSystem.Library.Data;
 using ObdaTix.ORM;
-using System.ORM.Entity;
 
 namespace ObdaTix.ManageSystem.Library.DataRelated
 {

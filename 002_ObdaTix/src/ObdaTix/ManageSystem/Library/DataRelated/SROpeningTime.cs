@@ -1,7 +1,6 @@
 using ObdaTix.ManageSystem.Library.Data;
 using ObdaTix.ORM;
 using System;
-using System.ORM.Entity;
 
 namespace ObdaTix.ManageSystem.Library.DataRelated
 {

@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using ObdaTix.ManageSystem.Library.DAL;
 using ObdaTix.ORM;
 using System;
 using System.Collections.Generic;
@@ -111,7 +110,7 @@ namespace ObdaTix.ManageSystem.Library.Data.Base
 		{
             string parameters = string.Format("method=Get_Entity&id={0}", id);
             string _iJson = _requestHelper.Request(_Classname, parameters);
-            return JsonConvert.DeserializeObject<ObdaTix.ManageSystem.Library.Data.SRSMS3_PassagewayEntity>(_iJson);
+            return JsonConvert.DeserializeObject<SRSMS3_PassagewayEntity>(_iJson);
         }
 
         #endregion
@@ -124,7 +123,7 @@ namespace ObdaTix.ManageSystem.Library.Data.Base
 		{
             string parameters = string.Format("method=Get_EntityCollection");
             string _iJson = _requestHelper.Request(_Classname, parameters);
-            return JsonConvert.DeserializeObject<System.Collections.Generic.List<ObdaTix.ManageSystem.Library.Data.SRSMS3_PassagewayEntity>>(_iJson);
+            return JsonConvert.DeserializeObject<System.Collections.Generic.List<SRSMS3_PassagewayEntity>>(_iJson);
         }
         /// <summary>
         /// The where collection is serialized as a whole, so its JSON shape must match what the
@@ -134,25 +133,25 @@ namespace ObdaTix.ManageSystem.Library.Data.Base
         {
             string parameters = string.Format("method=Get_Entity2&whereCollection={0}", System.Web.HttpUtility.UrlEncode(JsonConvert.SerializeObject(whereCollection)));
             string _iJson = _requestHelper.Request(_Classname, parameters);
-            return JsonConvert.DeserializeObject<ObdaTix.ManageSystem.Library.Data.SRSMS3_PassagewayEntity>(_iJson);
+            return JsonConvert.DeserializeObject<SRSMS3_PassagewayEntity>(_iJson);
         }
         public SRSMS3_PassagewayEntity Get_Entity(string whereStr, params DataParameter[] whereParamCollection)
         {
             string parameters = string.Format("method=Get_Entity3&whereStr={0}&whereParamCollection={1}", System.Web.HttpUtility.UrlEncode(whereStr), System.Web.HttpUtility.UrlEncode(JsonConvert.SerializeObject(whereParamCollection)));
             string _iJson = _requestHelper.Request(_Classname, parameters);
-            return JsonConvert.DeserializeObject<ObdaTix.ManageSystem.Library.Data.SRSMS3_PassagewayEntity>(_iJson);
+            return JsonConvert.DeserializeObject<SRSMS3_PassagewayEntity>(_iJson);
         }
         public SRSMS3_PassagewayEntity Get_Entity(KeyValueCollection<SRSMS3_PassagewayEntity.FiledType> whereCollection, OrderCollection<SRSMS3_PassagewayEntity.FiledType> orderCollection)
 		{
             string parameters = string.Format("method=Get_Entity4&whereCollection={0}&orderCollection={1}", System.Web.HttpUtility.UrlEncode(JsonConvert.SerializeObject(whereCollection)), System.Web.HttpUtility.UrlEncode(JsonConvert.SerializeObject(orderCollection)));
             string _iJson = _requestHelper.Request(_Classname, parameters);
-            return JsonConvert.DeserializeObject<ObdaTix.ManageSystem.Library.Data.SRSMS3_PassagewayEntity>(_iJson);
+            return JsonConvert.DeserializeObject<SRSMS3_PassagewayEntity>(_iJson);
         }
         public List<SRSMS3_PassagewayEntity> Get_EntityCollection(OrderCollection<SRSMS3_PassagewayEntity.FiledType> orderCollection, string whereStr, params DataParameter[] whereParamCollection)
 		{
             string parameters = string.Format("method=Get_EntityCollection2&orderCollection={0}&whereStr={1}&whereParamCollection={2}", System.Web.HttpUtility.UrlEncode(JsonConvert.SerializeObject(orderCollection)), System.Web.HttpUtility.UrlEncode(whereStr), System.Web.HttpUtility.UrlEncode(JsonConvert.SerializeObject(whereParamCollection)));
             string _iJson = _requestHelper.Request(_Classname, parameters);
-            return JsonConvert.DeserializeObject<System.Collections.Generic.List<ObdaTix.ManageSystem.Library.Data.SRSMS3_PassagewayEntity>>(_iJson);
+            return JsonConvert.DeserializeObject<System.Collections.Generic.List<SRSMS3_PassagewayEntity>>(_iJson);
         }
 
         /// <summary>
@@ -168,7 +167,7 @@ namespace ObdaTix.ManageSystem.Library.Data.Base
             string[]  _recordCount = _iJson.Split('|');
             // Convert.ToInt32 throws if the text after '|' is not an integer.
             recordCount = Convert.ToInt32(_recordCount[1]);
-            return JsonConvert.DeserializeObject<System.Collections.Generic.List<ObdaTix.ManageSystem.Library.Data.SRSMS3_PassagewayEntity>>(_recordCount[0]);
+            return JsonConvert.DeserializeObject<System.Collections.Generic.List<SRSMS3_PassagewayEntity>>(_recordCount[0]);
         }
         /// <summary>
         /// Same reply format and count handling as the where-string overload above. The only
@@ -180,7 +179,7 @@ namespace ObdaTix.ManageSystem.Library.Data.Base
             string _iJson = _requestHelper.Request(_Classname, parameters);
             string[] _recordCount = _iJson.Split('|');
             recordCount = Convert.ToInt32(_recordCount[1]);
-            return JsonConvert.DeserializeObject<System.Collections.Generic.List<ObdaTix.ManageSystem.Library.Data.SRSMS3_PassagewayEntity>>(_recordCount[0]);
+            return JsonConvert.DeserializeObject<System.Collections.Generic.List<SRSMS3_PassagewayEntity>>(_recordCount[0]);
         }
 		#endregion
 

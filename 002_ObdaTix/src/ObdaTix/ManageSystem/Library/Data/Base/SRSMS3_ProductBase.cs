@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using ObdaTix.ManageSystem.Library.DAL;
 using ObdaTix.ORM;
 using System;
 using System.Collections.Generic;
@@ -111,7 +110,7 @@ namespace ObdaTix.ManageSystem.Library.Data.Base
 		{
             string parameters = string.Format("method=Get_Entity&id={0}", id);
             string _iJson = _requestHelper.Request(_Classname, parameters);
-            return JsonConvert.DeserializeObject<ObdaTix.ManageSystem.Library.Data.SRSMS3_ProductEntity>(_iJson);
+            return JsonConvert.DeserializeObject<SRSMS3_ProductEntity>(_iJson);
         }
 
         #endregion
@@ -121,7 +120,7 @@ namespace ObdaTix.ManageSystem.Library.Data.Base
 		{
             string parameters = string.Format("method=Get_EntityCollection");
             string _iJson = _requestHelper.Request(_Classname, parameters);
-            return JsonConvert.DeserializeObject<System.Collections.Generic.List<ObdaTix.ManageSystem.Library.Data.SRSMS3_ProductEntity>>(_iJson);
+            return JsonConvert.DeserializeObject<System.Collections.Generic.List<SRSMS3_ProductEntity>>(_iJson);
         }
         /// <summary>
         /// The where collection is serialized whole, so its JSON shape must match what the service
@@ -131,13 +130,13 @@ namespace ObdaTix.ManageSystem.Library.Data.Base
 		{
             string parameters = string.Format("method=Get_Entity2&whereCollection={0}", System.Web.HttpUtility.UrlEncode(JsonConvert.SerializeObject(whereCollection)));
             string _iJson = _requestHelper.Request(_Classname, parameters);
-            return JsonConvert.DeserializeObject<ObdaTix.ManageSystem.Library.Data.SRSMS3_ProductEntity>(_iJson);
+            return JsonConvert.DeserializeObject<SRSMS3_ProductEntity>(_iJson);
         }
         public SRSMS3_ProductEntity Get_Entity(string whereStr, params DataParameter[] whereParamCollection)
 		{
             string parameters = string.Format("method=Get_Entity3&whereStr={0}&whereParamCollection={1}", System.Web.HttpUtility.UrlEncode(whereStr), System.Web.HttpUtility.UrlEncode(JsonConvert.SerializeObject(whereParamCollection)));
             string _iJson = _requestHelper.Request(_Classname, parameters);
-            return JsonConvert.DeserializeObject<ObdaTix.ManageSystem.Library.Data.SRSMS3_ProductEntity>(_iJson);
+            return JsonConvert.DeserializeObject<SRSMS3_ProductEntity>(_iJson);
         }
         /// <summary>
         /// The order collection travels alongside the filter. Which record comes back when several
@@ -147,13 +146,13 @@ namespace ObdaTix.ManageSystem.Library.Data.Base
 		{
             string parameters = string.Format("method=Get_Entity4&whereCollection={0}&orderCollection={1}", System.Web.HttpUtility.UrlEncode(JsonConvert.SerializeObject(whereCollection)), System.Web.HttpUtility.UrlEncode(JsonConvert.SerializeObject(orderCollection)));
             string _iJson = _requestHelper.Request(_Classname, parameters);
-            return JsonConvert.DeserializeObject<ObdaTix.ManageSystem.Library.Data.SRSMS3_ProductEntity>(_iJson);
+            return JsonConvert.DeserializeObject<SRSMS3_ProductEntity>(_iJson);
         }
         public List<SRSMS3_ProductEntity> Get_EntityCollection(OrderCollection<SRSMS3_ProductEntity.FiledType> orderCollection, string whereStr, params DataParameter[] whereParamCollection)
 		{
             string parameters = string.Format("method=Get_EntityCollection2&orderCollection={0}&whereStr={1}&whereParamCollection={2}", System.Web.HttpUtility.UrlEncode(JsonConvert.SerializeObject(orderCollection)), System.Web.HttpUtility.UrlEncode(whereStr), System.Web.HttpUtility.UrlEncode(JsonConvert.SerializeObject(whereParamCollection)));
             string _iJson = _requestHelper.Request(_Classname, parameters);
-            return JsonConvert.DeserializeObject<System.Collections.Generic.List<ObdaTix.ManageSystem.Library.Data.SRSMS3_ProductEntity>>(_iJson);
+            return JsonConvert.DeserializeObject<System.Collections.Generic.List<SRSMS3_ProductEntity>>(_iJson);
         }
 
         /// <summary>
@@ -169,7 +168,7 @@ namespace ObdaTix.ManageSystem.Library.Data.Base
             // recordCount is assigned before the list is deserialized, so it is already set even
             // if deserializing the list then throws.
             recordCount = Convert.ToInt32(_recordCount[1]);
-            return JsonConvert.DeserializeObject<System.Collections.Generic.List<ObdaTix.ManageSystem.Library.Data.SRSMS3_ProductEntity>>(_recordCount[0]);
+            return JsonConvert.DeserializeObject<System.Collections.Generic.List<SRSMS3_ProductEntity>>(_recordCount[0]);
         }
         /// <summary>
         /// Same reply format as the where-string paging overload above. Here the filter is a
@@ -181,7 +180,7 @@ namespace ObdaTix.ManageSystem.Library.Data.Base
             string _iJson = _requestHelper.Request(_Classname, parameters);
             string[] _recordCount = _iJson.Split('|');
             recordCount = Convert.ToInt32(_recordCount[1]);
-            return JsonConvert.DeserializeObject<System.Collections.Generic.List<ObdaTix.ManageSystem.Library.Data.SRSMS3_ProductEntity>>(_recordCount[0]);
+            return JsonConvert.DeserializeObject<System.Collections.Generic.List<SRSMS3_ProductEntity>>(_recordCount[0]);
         }
 		#endregion
 

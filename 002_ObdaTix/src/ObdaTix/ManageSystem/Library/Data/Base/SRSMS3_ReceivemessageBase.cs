@@ -4,9 +4,7 @@ using System.Web;
 
 using Newtonsoft.Json;
 
-using SRGenericHelper;
 
-using SRSMS3.DAO;
 
 using ObdaTix.ORM;
 namespace ObdaTix.ManageSystem.Library.Data.Base

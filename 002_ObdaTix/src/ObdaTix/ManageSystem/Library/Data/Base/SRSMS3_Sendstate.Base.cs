@@ -5,8 +5,6 @@ using System.Web;
 using System.Collections.Generic;
 using ObdaTix.ORM;
 
-using System.ORM;
-using ObdaTix.ManageSystem.MsLib;
 using Newtonsoft.Json;
 
 #endregion

@@ -3,7 +3,7 @@ namespace ObdaTix.Common
     using System;
     using System.Text;
 
-    public class SRFun1
+    public class SRFun
     {
         /// <summary>
         /// Each run becomes the character followed by a single-digit count, and runs over 9 are
@@ -53,6 +53,33 @@ namespace ObdaTix.Common
                 }
             }
             return sbu.ToString();
+        }
+
+        /// <summary>
+        /// iMode 1: the one-way MD5 hash of the text as 32 upper-case hex digits, the form the
+        /// stored passwords are compared in. Any other mode returns the text unchanged.
+        /// </summary>
+        public static string Encrypt(string str, int iMode)
+        {
+            if (iMode != 1) return str;
+            using (System.Security.Cryptography.MD5 md5 = System.Security.Cryptography.MD5.Create())
+            {
+                byte[] hash = md5.ComputeHash(Encoding.UTF8.GetBytes(str));
+                return BitConverter.ToString(hash).Replace("-", "");
+            }
+        }
+
+        /// <summary>
+        /// Plain reversible encoding (Base64 of the UTF-8 text) of the remembered login.
+        /// </summary>
+        public static string EncodeReversible(string str)
+        {
+            return Convert.ToBase64String(Encoding.UTF8.GetBytes(str));
+        }
+
+        public static string DecodeReversible(string str)
+        {
+            return Encoding.UTF8.GetString(Convert.FromBase64String(str));
         }
     }
 }
