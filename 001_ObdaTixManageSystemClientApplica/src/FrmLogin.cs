@@ -15,7 +15,7 @@ namespace ObdaTix.ManageSystem.ClientApplication
         object thisLock = new Object();
 
         private AutoResetEvent _event = new AutoResetEvent(false);
-        SRLogin.SRLoginResultType priSRLoginResultType = SRLogin.SRLoginResultType.NetFail;
+        SRLogin.SRLoginResultType priSRLoginResultType = SRLogin.SRLoginResultType.NoInstall;
         public FrmLogin()
         {
             this.DialogResult = System.Windows.Forms.DialogResult.No;
@@ -53,6 +53,10 @@ namespace ObdaTix.ManageSystem.ClientApplication
 
             this.picMin.Click += new EventHandler(picMin_Click);
             this.picClose.Click += new EventHandler(picClose_Click);
+            this.picMin.MouseHover += new EventHandler(picMin_MouseHover);
+            this.picMin.MouseLeave += new EventHandler(picMin_MouseLeave);
+            this.picClose.MouseHover += new EventHandler(picClose_MouseHover);
+            this.picClose.MouseLeave += new EventHandler(picClose_MouseLeave);
  
         }
 
@@ -116,7 +120,7 @@ namespace ObdaTix.ManageSystem.ClientApplication
 
                 switch (priSRLoginResultType)
                 {
-                    case SRLogin.SRLoginResultType.Success:
+                    case SRLogin.SRLoginResultType.LoginOk:
                         SRConfig.Instance.SetAppString("ClientLoginname", txtUserName.Text);
                         if (chkPwd.Checked)
                         {
@@ -150,19 +154,19 @@ namespace ObdaTix.ManageSystem.ClientApplication
                         DialogResult = DialogResult.OK;
                         this.Close();
                         break;
-                    case SRLogin.SRLoginResultType.LoginNameError:
+                    case SRLogin.SRLoginResultType.UsernameError:
                         MessageBox.Show(this, "用户名不存在");
                         break;
                     case SRLogin.SRLoginResultType.PwdError:
                         MessageBox.Show(this, "密码错误，请重新输入");
                         break;
-                    case SRLogin.SRLoginResultType.AthExpire:
+                    case SRLogin.SRLoginResultType.AuthorizeExpired:
                         MessageBox.Show(this, "授权过期！");
                         break;
-                    case SRLogin.SRLoginResultType.NetFail:
+                    case SRLogin.SRLoginResultType.NoInstall:
                         MessageBox.Show(this, "不能与数据通讯！");
                         break;
-                    case SRLogin.SRLoginResultType.Lock:
+                    case SRLogin.SRLoginResultType.NoEnable:
                         MessageBox.Show(this, "帐户已被禁用！");
                         break;
                     default:
@@ -181,7 +185,7 @@ namespace ObdaTix.ManageSystem.ClientApplication
         {
             lock (thisLock)
             {
-                SRLogin.SRLoginResultType ret = SRLogin.SRLoginResultType.NetFail;
+                SRLogin.SRLoginResultType ret = SRLogin.SRLoginResultType.NoInstall;
                 try
                 {
 
@@ -192,7 +196,7 @@ namespace ObdaTix.ManageSystem.ClientApplication
                 }
                 catch (Exception)
                 {
-                    ret = SRLogin.SRLoginResultType.NetFail;
+                    ret = SRLogin.SRLoginResultType.NoInstall;
                 }
                 this.priSRLoginResultType = ret;
                 this._event.Set();

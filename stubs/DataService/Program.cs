@@ -137,15 +137,15 @@ static class Program
             case "Get_Entity4":
                 return JsonConvert.SerializeObject(Select(t, "*", Get("whereCollection"), null, Get("orderCollection"), null, null).FirstOrDefault());
             case "Get_EntityCollection":
-                return JsonConvert.SerializeObject(Select(t, "*", null, null, null, null, null));
+                return Rows(Select(t, "*", null, null, null, null, null));
             case "Get_EntityCollection2":
-                return JsonConvert.SerializeObject(Select(t, "*", null, (where, pars), Get("orderCollection"), null, null));
+                return Rows(Select(t, "*", null, (where, pars), Get("orderCollection"), null, null));
             case "Get_EntityCollectionC1":
                 {
                     string[] fields = Get("strFields").Split(',').Select(s => s.Trim()).ToArray();
                     foreach (string s in fields)
                         if (!t.Columns.Any(c => c.Name.Equals(s, StringComparison.OrdinalIgnoreCase))) throw new Exception("no column " + s);
-                    return JsonConvert.SerializeObject(Select(t, string.Join(",", fields), null, (where, pars), Get("orderCollection"), null, null));
+                    return Rows(Select(t, string.Join(",", fields), null, (where, pars), Get("orderCollection"), null, null));
                 }
             case "Get_EntityCollection3":
             case "Get_EntityCollectionNoNumbers":
@@ -157,7 +157,7 @@ static class Program
                     int start = (Math.Max(int.Parse(Get("pageIndex")), 1) - 1) * size;
                     var page = Select(t, "*", kv, w, Get("orderCollection"), null, " LIMIT " + size + " OFFSET " + start);
                     var all = Select(t, "COUNT(*)", kv, w, null, null, null, true);
-                    return JsonConvert.SerializeObject(page) + "|" + all[0];
+                    return Rows(page) + "|" + all[0];
                 }
             case "IsExist":
                 return (Select(t, "*", null, null, null, Get("id"), null).Count > 0) ? "true" : "false";
@@ -176,6 +176,9 @@ static class Program
         }
         throw new Exception("unknown method " + Get("method"));
     }
+
+    /// <summary>A list reply; no rows give null, which the callers check for.</summary>
+    static string Rows(List<object> rows) => rows.Count == 0 ? "null" : JsonConvert.SerializeObject(rows);
 
     static int Insert(Table t, object e)
     {

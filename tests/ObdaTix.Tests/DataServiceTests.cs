@@ -63,7 +63,7 @@ public class DataServiceTests
         Assert.False(wb.IsExist(kv));
         Assert.Equal(1, wb.Delete(new KeyValueCollection<SRWordbookEntity.FiledType> { new KeyValue<SRWordbookEntity.FiledType>(SRWordbookEntity.FiledType.Title, "b"), new KeyValue<SRWordbookEntity.FiledType>(SRWordbookEntity.FiledType.Dtype, dtype) }));
         Assert.Equal(1, wb.Delete(" Dtype=[$Dtype$] ", new DataParameter("Dtype", dtype)));
-        Assert.Empty(wb.Get_EntityCollection(null, " Dtype=[$Dtype$] ", new DataParameter("Dtype", dtype)));
+        Assert.Null(wb.Get_EntityCollection(null, " Dtype=[$Dtype$] ", new DataParameter("Dtype", dtype)));
     }
 
     [Fact]
