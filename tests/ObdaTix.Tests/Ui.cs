@@ -42,7 +42,7 @@ public class Ui
         });
         t.SetApartmentState(ApartmentState.STA);
         t.Start();
-        if (!t.Join(120000)) throw new TimeoutException("UI thread did not finish");
+        if (!t.Join(30000)) throw new TimeoutException("UI thread did not finish");
         if (ui.error != null) ExceptionDispatchInfo.Capture(ui.error).Throw();
     }
 
@@ -61,8 +61,14 @@ public class Ui
                 }
                 else if (f is FrmFrame && frames.Count > 0)
                 {
+                    // After this tick, so that the timer answers the windows the action opens.
                     seen.Add(f);
-                    frames.Dequeue()(f);
+                    Action<Form> act = frames.Dequeue();
+                    f.BeginInvoke(new MethodInvoker(() =>
+                    {
+                        try { act(f); }
+                        catch (Exception ex) { error = error ?? ex; f.Close(); }
+                    }));
                 }
                 else if (f.GetType().Name == "DialogForm" && files.Count > 0)
                 {
