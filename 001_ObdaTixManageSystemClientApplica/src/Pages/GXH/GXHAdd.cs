@@ -918,6 +918,12 @@ namespace ObdaTix.ManageSystem.ClientApplication.Pages.GXH
             this.btnQuery.TabStop = false;
             this.btnQuery.Click += new System.EventHandler(this.btnQuery_Click);
             // 
+            // btnImport
+            // 
+            this.btnImport = new System.Windows.Forms.PictureBox() { Image = global::ObdaTix.ManageSystem.ClientApplication.Properties.Resources.s39_p1_Add_Input, Location = new System.Drawing.Point(212, 3), Name = "btnImport", Size = new System.Drawing.Size(26, 26), TabStop = false };
+            this.btnImport.Click += new System.EventHandler(this.btnImport_Click);
+            this.panel1.Controls.Add(this.btnImport);
+            // 
             // txtQueryKey
             // 
             this.txtQueryKey.Location = new System.Drawing.Point(8, 5);
@@ -1387,6 +1393,7 @@ namespace ObdaTix.ManageSystem.ClientApplication.Pages.GXH
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.PictureBox pictureBox1;
+        private System.Windows.Forms.PictureBox btnImport;
         private System.Windows.Forms.Label label7;
         private System.Windows.Forms.PictureBox btn_title_customer;
         private System.Windows.Forms.PictureBox btn_title_Excel;
