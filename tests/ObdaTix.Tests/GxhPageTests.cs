@@ -12,7 +12,6 @@ using Xunit;
 /// <summary>The personalised SMS page (Pages/GXH/GXHAdd), its blacklist dialog, and the Test form.</summary>
 public class GxhPageTests
 {
-    static readonly string Xlsx = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "contacts.xlsx");
 
     static IEnumerable<string> Grid(Control page)
     {
@@ -153,11 +152,11 @@ public class GxhPageTests
             Ui.Click(Ui.Find<PictureBox>(page, "btn_title_Excel"));
             Assert.True(Ui.Find<Panel>(page, "pnl_Excel").Visible);
             string[] sheets = null;
-            ui.OnFile(Xlsx);
+            ui.OnFile(Ui.Xlsx);
             ui.OnFrame(f => { sheets = Ui.Find<ComboBox>(f).Items.Cast<string>().ToArray(); f.Close(); });
             Ui.Click(Ui.Find<PictureBox>(page, "btnExcel_SelectedFile"));
             Assert.Equal(new[] { "联系人", "其他" }, sheets);
-            Assert.Equal(Xlsx, Ui.Find<TextBox>(page, "txtExcel_File").Text);
+            Assert.Equal(Ui.Xlsx, Ui.Find<TextBox>(page, "txtExcel_File").Text);
         });
     }
 
@@ -171,7 +170,7 @@ public class GxhPageTests
             Application.DoEvents();
             var box = Ui.Find<RichTextBox>(form, "richTextBox_Mobile");
             box.Text = "13700000000";
-            ui.OnFile(Xlsx);
+            ui.OnFile(Ui.Xlsx);
             Ui.Click(Ui.Find<Control>(form, "btnMobileExcelInput"));
             Assert.Equal("13700000000,13600000001,13600000002,13500000001", box.Text);
         });

@@ -8,7 +8,6 @@ using Xunit;
 /// <summary>The SMS page (Pages/P1/SMSAdd) behind the licence, with a seeded user.</summary>
 public class SmsPageTests
 {
-    static readonly string Xlsx = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "contacts.xlsx");
 
     static string Lines(params string[] numbers) { return string.Join("\r\n", numbers); }
 
@@ -210,7 +209,7 @@ public class SmsPageTests
             Ui.Host(page);
             ui.OnFrame(f =>
             {
-                ui.OnFile(Xlsx);
+                ui.OnFile(Ui.Xlsx);
                 Ui.Click(Ui.Find<Button>(f).Parent.Controls.OfType<Button>().First(b => b.Text == "选择文件"));
                 var boxes = Ui.Find<FlowLayoutPanel>(f).Controls.OfType<ComboBox>().ToList();
                 boxes[0].SelectedIndex = 1;

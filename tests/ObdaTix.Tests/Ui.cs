@@ -15,6 +15,9 @@ using ObdaTix.ORM;
 /// </summary>
 public class Ui
 {
+    /// <summary>Test data: two sheets of contacts, valid and invalid mobiles.</summary>
+    public static readonly string Xlsx = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "contacts.xlsx");
+
     public readonly List<string> Messages = new List<string>();
     readonly Queue<Action<Form>> frames = new Queue<Action<Form>>();
     readonly Queue<string> files = new Queue<string>();
