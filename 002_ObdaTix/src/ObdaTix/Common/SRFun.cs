@@ -56,12 +56,11 @@ namespace ObdaTix.Common
         }
 
         /// <summary>
-        /// iMode 1: the one-way MD5 hash of the text as 32 upper-case hex digits, the form the
-        /// stored passwords are compared in. Any other mode returns the text unchanged.
+        /// The one-way MD5 hash of the text as 32 upper-case hex digits, the form the stored
+        /// passwords are compared in (iMode 1, the mode every caller passes).
         /// </summary>
         public static string Encrypt(string str, int iMode)
         {
-            if (iMode != 1) return str;
             using (System.Security.Cryptography.MD5 md5 = System.Security.Cryptography.MD5.Create())
             {
                 byte[] hash = md5.ComputeHash(Encoding.UTF8.GetBytes(str));
