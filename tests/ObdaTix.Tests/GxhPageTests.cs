@@ -148,15 +148,59 @@ public class GxhPageTests
             Ui.Click(Ui.Find<PictureBox>(page, "btnDingSiSend"));
             Ui.Click(Ui.Find<PictureBox>(page, "btnImport"));
             Assert.Equal(new[] { typeof(DYKList), typeof(P1_Time), typeof(P1_Import) }, opened);
+        });
+    }
 
+    [Fact]
+    public void ExcelSheetIsReadPreviewedAndSent()
+    {
+        var s = new Seed();
+        Ui.Run(ui =>
+        {
+            var page = new GXHAdd();
+            Ui.Host(page);
             Ui.Click(Ui.Find<PictureBox>(page, "btn_title_Excel"));
             Assert.True(Ui.Find<Panel>(page, "pnl_Excel").Visible);
             string[] sheets = null;
             ui.OnFile(Ui.Xlsx);
-            ui.OnFrame(f => { sheets = Ui.Find<ComboBox>(f).Items.Cast<string>().ToArray(); f.Close(); });
+            ui.OnFrame(f =>
+            {
+                var box = Ui.Find<ComboBox>(f);
+                sheets = box.Items.Cast<string>().ToArray();
+                box.SelectedIndex = 1;
+                Ui.Click(Ui.Find<Button>(f));
+            });
             Ui.Click(Ui.Find<PictureBox>(page, "btnExcel_SelectedFile"));
             Assert.Equal(new[] { "联系人", "其他" }, sheets);
             Assert.Equal(Ui.Xlsx, Ui.Find<TextBox>(page, "txtExcel_File").Text);
+            Assert.Equal(3, Ui.Find<DataGridView>(page, "dataGridViewExcel_1").RowCount);
+            var mobile = Ui.Find<ComboBox>(page, "cbxExcel_Mobile");
+            var name = Ui.Find<ComboBox>(page, "cbxExcel_Name");
+            Assert.Equal(new[] { "--请选择姓名所对应的列--", "姓名", "号码", "公司名称" }, name.Items.Cast<string>());
+            Assert.Equal(new[] { "姓名", "号码", "公司名称" }, mobile.Items.Cast<string>().Skip(1));
+
+            var preview = Ui.Find<PictureBox>(page, "btnContentBrower");
+            Ui.Click(preview);
+            mobile.SelectedItem = "号码";
+            Ui.Click(preview);
+            Assert.Equal(new[] { "请选择号码列！", "请选择姓名列！" }, ui.Messages);
+            name.SelectedItem = "姓名";
+            Ui.Find<RichTextBox>(page, "txtContent").Text = "[$客户名称$]您好，[$公司名称$]" + new string('a', 60);
+            Ui.Find<TextBox>(page, "txtQM").Text = "签";
+            Ui.Click(preview);
+            var rows = (IList<SRSMS3_AddressbookEntity>)Ui.Find<DataGridView>(page, "dataGridView2").DataSource;
+            Assert.Equal(new[] { "13500000001", "12345" }, rows.Select(m => m.Mobile));
+            Assert.Equal("吴十您好，乙公司" + new string('a', 60) + "【签】", rows[1].Remark);
+            Assert.Equal(71, rows[1].Groupid);
+            Assert.Equal(2, rows[1].Userid);
+
+            ui.Messages.Clear();
+            Ui.Click(Ui.Find<PictureBox>(page, "btnSend"));
+            Assert.Equal(new[] { "确定要发送短信吗？", "发送成功！总共发送4条短信。" }, ui.Messages);
+            var sent = Assert.Single(s.Sent());
+            Assert.Equal("13500000001,12345", sent.Numbers);
+            var remark = Newtonsoft.Json.JsonConvert.DeserializeObject<List<SRSMS3_AddressbookEntity>>(sent.Remark);
+            Assert.Equal(new[] { "孙八您好，甲公司" + new string('a', 60) + "【签】", rows[1].Remark }, remark.Select(m => m.Remark));
         });
     }
 

@@ -308,7 +308,7 @@ namespace ObdaTix.ManageSystem.ClientApplication.Pages.GXH
                      .Replace("[$联系地址$]", GetExcelValue(dr, "联系地址"))
                      .Replace("[$称呼$]", GetExcelValue(dr, "称呼")) + (string.IsNullOrEmpty(txtQM.Text) ? "" : "【") + txtQM.Text + (string.IsNullOrEmpty(txtQM.Text) ? "" : "】"); ;
                     if (!string.IsNullOrEmpty(et.Mobile)) excels.Add(et);
-                    numbers += et.Mobile + ",";
+                    if (!string.IsNullOrEmpty(et.Mobile)) numbers += et.Mobile + ",";
                 }
 
                 // Remark carries the serialized list of recipients and their personalised texts,

@@ -1,0 +1,56 @@
+// Stand-in for the Jet/ACE OLE DB providers (System.Data.OleDb), which exist only on Windows and are
+// not implemented in Mono. Only the members that GXHAdd calls: the adapter reads the workbook named by
+// the connection string's Data Source through SRExcel (ExcelDataReader) and fills the sheet named in
+// "select * from [Name$]" as one table, first row as column names. Linked into the client only where
+// the OS is not Windows.
+using System.Data.Common;
+using System.Text.RegularExpressions;
+using ObdaTix.Common;
+
+namespace System.Data.OleDb
+{
+    public class OleDbConnection
+    {
+        public string ConnectionString { get; private set; }
+
+        public OleDbConnection(string connectionString)
+        {
+            ConnectionString = connectionString;
+        }
+    }
+
+    public class OleDbCommand
+    {
+        public string CommandText { get; private set; }
+        public OleDbConnection Connection { get; private set; }
+
+        public OleDbCommand(string cmdText, OleDbConnection connection)
+        {
+            CommandText = cmdText;
+            Connection = connection;
+        }
+    }
+
+    public class OleDbDataAdapter
+    {
+        OleDbCommand priCommand;
+
+        public OleDbDataAdapter(OleDbCommand selectCommand)
+        {
+            priCommand = selectCommand;
+        }
+
+        public int Fill(DataSet dataSet)
+        {
+            DbConnectionStringBuilder conn = new DbConnectionStringBuilder() { ConnectionString = priCommand.Connection.ConnectionString };
+            string sheet = Regex.Match(priCommand.CommandText, @"from \[(.+)\$\]", RegexOptions.IgnoreCase).Groups[1].Value;
+            DataSet book = SRExcel.GetDataSetFromExcelFile(Convert.ToString(conn["Data Source"]));
+            DataTable dt = book.Tables[sheet];
+            if (dt == null) throw new ArgumentException("no sheet [" + sheet + "$]");
+            book.Tables.Remove(dt);
+            dt.TableName = "Table";
+            dataSet.Tables.Add(dt);
+            return dt.Rows.Count;
+        }
+    }
+}
