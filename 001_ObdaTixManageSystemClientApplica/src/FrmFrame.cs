@@ -1,3 +1,5 @@
+using System;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace ObdaTix.ManageSystem.ClientApplication
@@ -15,9 +17,16 @@ namespace ObdaTix.ManageSystem.ClientApplication
             this.ShowInTaskbar = false;
         }
 
+        /// <summary>
+        /// The window grows to the size the control's content needs (a designer-built control is
+        /// already scaled to the font here), so that none of it lies outside; a control built in
+        /// code, whose content fills it, keeps the size the caller gives.
+        /// </summary>
         public void SetControl(string strTitle, Control c)
         {
             this.Text = strTitle;
+            Size need = c.PreferredSize;
+            this.ClientSize = new Size(Math.Max(this.ClientSize.Width, need.Width), Math.Max(this.ClientSize.Height, need.Height));
             c.Dock = DockStyle.Fill;
             this.Controls.Add(c);
         }

@@ -90,6 +90,8 @@ public class GxhPageTests
                 Assert.IsType<HMDAdd>(f.Controls[0]);
                 Assert.Equal("您的发送列表中含有以下黑名单号码：(1个)", Ui.Find<Label>(f, "label1").Text);
                 Assert.Equal("13800000001", Ui.Find<RichTextBox>(f, "richTextBox1").Text);
+                foreach (var b in new[] { Ui.Find<Button>(f, "btnGL"), Ui.Find<Button>(f, "btnClose") })
+                    Assert.True(f.ClientRectangle.Contains(f.RectangleToClient(b.Parent.RectangleToScreen(b.Bounds))), b.Text + " lies outside the window");
                 Ui.Click(Ui.Find<Button>(f, "btnGL"));
             });
             Ui.Click(Ui.Find<PictureBox>(page, "btnAddBiaoQi"));
@@ -118,6 +120,10 @@ public class GxhPageTests
             Assert.Equal("13800000002,13800000001", sent.Numbers);
             Assert.Equal("你好", sent.Content);
             Assert.Equal("立即发", sent.Sendtype);
+            ui.OnFrame(f => Ui.Click(Ui.Find<Button>(f)));
+            Ui.Click(Ui.Find<PictureBox>(page, "btnDingSiSend"));
+            Ui.Click(Ui.Find<PictureBox>(page, "btnSend"));
+            Assert.Equal(new[] { "立即发", "定时", "立即发" }, s.Sent().Select(m => m.Sendtype));
 
             ui.Messages.Clear();
             Param.Passageways = "0,";
@@ -130,7 +136,7 @@ public class GxhPageTests
             Ui.Click(Ui.Find<PictureBox>(page, "btnQuery"));
             Ui.Click(Ui.Find<PictureBox>(page, "btnSend"));
             Assert.Equal(new[] { "确定要发送短信吗？", "未指定短信发送通道！", "确定要发送短信吗？", "内容不能为空！", "确定要发送短信吗？", "号码不能为空！" }, ui.Messages);
-            Assert.Single(s.Sent());
+            Assert.Equal(3, s.Sent().Count);
         });
     }
 

@@ -68,6 +68,7 @@ public class SmsPageTests
             Assert.Equal(Lines("13800000001", "13800000002"), File.ReadAllText(saved).TrimEnd('\r', '\n'));
             Ui.Click(Ui.Find<PictureBox>(page, "btnClear"));
             Assert.Equal("", numbers.Text);
+            Assert.Equal("已选客户：0", Ui.Find<Control>(page, "txtNumbersCount").Text);
 
             numbers.Text = "13800000005";
             ui.OnFile(import);
@@ -94,6 +95,9 @@ public class SmsPageTests
                 list.SetItemChecked(1, true);
                 Ui.Click(Ui.Find<Button>(f));
             });
+            Ui.Click(Ui.Find<PictureBox>(page, "btnQuery"));
+            Assert.Equal("13800000002", Ui.Find<TextBox>(page, "txtNumbers").Text);
+            ui.OnFrame(f => f.Close());
             Ui.Click(Ui.Find<PictureBox>(page, "btnQuery"));
             Assert.Equal("13800000002", Ui.Find<TextBox>(page, "txtNumbers").Text);
 
@@ -187,6 +191,8 @@ public class SmsPageTests
             var timed = s.Sent().Last();
             Assert.Equal("定时", timed.Sendtype);
             Assert.Equal(chosen.ToString("yyyy-MM-dd HH:mm:ss"), timed.Senddate.ToString("yyyy-MM-dd HH:mm:ss"));
+            Ui.Click(Ui.Find<PictureBox>(page, "btnSend"));
+            Assert.Equal("立即发", s.Sent().Last().Sendtype);
 
             ui.Messages.Clear();
             content.Text = "";
@@ -195,7 +201,7 @@ public class SmsPageTests
             content.Text = "你好";
             Ui.Click(Ui.Find<PictureBox>(page, "btnSend"));
             Assert.Equal(new[] { "确定要发送短信吗？", "内容不能为空！", "确定要发送短信吗？", "号码不能为空！" }, ui.Messages);
-            Assert.Equal(2, s.Sent().Count);
+            Assert.Equal(3, s.Sent().Count);
         });
     }
 

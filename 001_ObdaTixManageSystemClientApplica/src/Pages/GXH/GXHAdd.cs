@@ -178,9 +178,11 @@ namespace ObdaTix.ManageSystem.ClientApplication.Pages.GXH
             if (ff.ShowDialog() == DialogResult.OK)
             {
                 // The chosen time is stored on the button's Tag, where Send reads it. Send then
-                // runs right away and records the message as timed.
+                // runs right away and records the message as timed; the Tag is emptied afterwards,
+                // so a later 发送 goes at once.
                 this.btnDingSiSend.Tag = Param.DPageParameter;
                 Send();
+                this.btnDingSiSend.Tag = "";
             }
         }
 

@@ -172,9 +172,8 @@ namespace ObdaTix.ManageSystem.ClientApplication.Pages.P1
                 // cleared after reading so the next dialog does not see a stale value.
                 strNumbers = Param.DPageParameter;
                 Param.DPageParameter = "";
+                this.txtNumbers.Text = strNumbers.Replace(",", "\r\n");
             }
-            // On cancel the box is set to empty, which replaces any existing numbers.
-            this.txtNumbers.Text = strNumbers.Replace(",", "\r\n");
         }
         /// <summary>
         /// 添加
@@ -269,10 +268,11 @@ namespace ObdaTix.ManageSystem.ClientApplication.Pages.P1
             form.SetControl("定时发送", new D.P1_Time() { Name = "u1", Dock = DockStyle.Fill });
             if (form.ShowDialog() == DialogResult.OK)
             {
-                // The chosen time is kept in the button Tag for Send to read. It is not cleared
-                // afterwards, so later sends also take the timed branch.
+                // The chosen time is kept in the button Tag for Send to read. It is emptied
+                // afterwards, so a later 发送 goes at once.
                 this.btnDingSiSend.Tag = Param.DPageParameter;
                 Send();
+                this.btnDingSiSend.Tag = "";
             }
         }
         /// <summary>
@@ -418,8 +418,8 @@ namespace ObdaTix.ManageSystem.ClientApplication.Pages.P1
 
         private void txtNumbers_TextChanged(object sender, EventArgs e)
         {
-            // Splitting empty text yields one element, so an empty box shows 1.
-            this.txtNumbersCount.Text = string.Format("已选客户：" + this.txtNumbers.Text.Replace("\r\n", ",").Replace("\n", ",").Split(new char[] { ',' }).Length);
+            // Empty entries are not counted, so an empty box shows 0.
+            this.txtNumbersCount.Text = string.Format("已选客户：" + this.txtNumbers.Text.Replace("\r\n", ",").Replace("\n", ",").Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Length);
         }
 
         private void srTreeeview1_SRClicked(object sender, EventArgs e)
