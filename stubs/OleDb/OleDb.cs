@@ -11,23 +11,23 @@ namespace System.Data.OleDb
 {
     public class OleDbConnection
     {
-        public string ConnectionString { get; private set; }
+        internal string priConnectionString;
 
         public OleDbConnection(string connectionString)
         {
-            ConnectionString = connectionString;
+            priConnectionString = connectionString;
         }
     }
 
     public class OleDbCommand
     {
-        public string CommandText { get; private set; }
-        public OleDbConnection Connection { get; private set; }
+        internal string priCommandText;
+        internal OleDbConnection priConnection;
 
         public OleDbCommand(string cmdText, OleDbConnection connection)
         {
-            CommandText = cmdText;
-            Connection = connection;
+            priCommandText = cmdText;
+            priConnection = connection;
         }
     }
 
@@ -42,8 +42,8 @@ namespace System.Data.OleDb
 
         public int Fill(DataSet dataSet)
         {
-            DbConnectionStringBuilder conn = new DbConnectionStringBuilder() { ConnectionString = priCommand.Connection.ConnectionString };
-            string sheet = Regex.Match(priCommand.CommandText, @"from \[(.+)\$\]", RegexOptions.IgnoreCase).Groups[1].Value;
+            DbConnectionStringBuilder conn = new DbConnectionStringBuilder() { ConnectionString = priCommand.priConnection.priConnectionString };
+            string sheet = Regex.Match(priCommand.priCommandText, @"from \[(.+)\$\]", RegexOptions.IgnoreCase).Groups[1].Value;
             DataSet book = SRExcel.GetDataSetFromExcelFile(Convert.ToString(conn["Data Source"]));
             DataTable dt = book.Tables[sheet];
             if (dt == null) throw new ArgumentException("no sheet [" + sheet + "$]");
