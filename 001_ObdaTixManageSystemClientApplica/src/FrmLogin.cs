@@ -115,7 +115,8 @@ namespace ObdaTix.ManageSystem.ClientApplication
                 this.lblLoginLog.Visible = true; 
                 System.Threading.Thread ti = new Thread(Login); 
                 ti.Start();
-                _event.WaitOne(); 
+                // The window keeps painting and answering while the login runs.
+                do Application.DoEvents(); while (!_event.WaitOne(100));
                 System.Threading.Thread.Sleep(1000);
 
                 switch (priSRLoginResultType)
@@ -234,7 +235,7 @@ namespace ObdaTix.ManageSystem.ClientApplication
                 if (!string.IsNullOrEmpty(strClient))
                 {
                     strClient = ObdaTix.Common.SRFun.DecodeReversible(strClient);
-                    string[] strs = strClient.Split('|');
+                    string[] strs = strClient.Split(new char[] { '|' }, 2);
                     txtUserName.Text = strs[0];
                     txtPwd.Text = strs[1];
                 }
@@ -422,6 +423,7 @@ namespace ObdaTix.ManageSystem.ClientApplication
             System.Drawing.Drawing2D.GraphicsPath oPath = new System.Drawing.Drawing2D.GraphicsPath();
             oPath.AddPolygon(poiArray);
             this.Region = new System.Drawing.Region(oPath);
+            oPath.Dispose();
             #endregion
 
         }

@@ -662,7 +662,9 @@ public class SRSMS3_MessagequeueEntity
                                                 {"Mobiles","号码"},
                                                 {"Content","内容"},
                                                 {"Sendmessageid","信息Id"},
-                                                {"Passagewayid","通道Id"}
+                                                {"Passagewayid","通道Id"},
+                                                {"Outerobj","外部对象"},
+                                                {"State","状态"}
 											};
     #endregion
 }

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using Obdatix.Exam.Library.Controls;
 using ObdaTix.Common;
@@ -49,7 +50,11 @@ public class ClientTests
             Ui.Find<TextBox>(login, "txtPwd").Text = "";
             Ui.Click(ok);
             Ui.Find<TextBox>(login, "txtPwd").Text = "1";
+            // The window answers while the login runs, with its progress text shown.
+            bool answered = false;
+            login.BeginInvoke(new MethodInvoker(() => answered = !Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "MessageBoxForm") && Ui.Find<Label>(login, "lblLoginLog").Visible));
             Ui.Click(ok);
+            Assert.True(answered);
             Assert.Equal(new[] { "请输入用户名", "请输入密码", "授权过期！" }, ui.Messages);
             Assert.True(login.Visible);
             Assert.NotEqual(DialogResult.OK, login.DialogResult);

@@ -133,18 +133,21 @@ public class DataServiceTests
     [Fact]
     public void SendStoresTheMessageAndFieldListFillsOnlyTheAskedFields()
     {
-        var msg = new SRSMS3_SendmessageEntity { Content = "你好", Numbers = "13800000001,13800000002", Numberscount = 2, Userid = 77, Sendtype = "立即发", Adddate = new DateTime(2026, 12, 14, 9, 0, 0) };
+        var msg = new SRSMS3_SendmessageEntity { Content = "你好|再见", Numbers = "13800000001,13800000002", Numberscount = 2, Userid = 77, Sendtype = "立即发", Adddate = new DateTime(2026, 12, 14, 9, 0, 0) };
         int id = DataBase.Instance.tSRSMS3_Sendmessage.Send(msg);
         var stored = DataBase.Instance.tSRSMS3_Sendmessage.Get_Entity(id);
-        Assert.Equal("你好", stored.Content);
+        Assert.Equal("你好|再见", stored.Content);
         Assert.Equal("13800000001,13800000002", stored.Numbers);
         Assert.Equal(new DateTime(2026, 12, 14, 9, 0, 0), stored.Adddate);
         int count = 0;
         var mine = DataBase.Instance.tSRSMS3_Sendmessage.Get_EntityCollectionNoNumbers(1, 10, ref count, null, " Userid=[$Userid$] ", new DataParameter("Userid", 77));
-        Assert.Contains(mine, m => m.Id == id);
+        Assert.Contains(mine, m => m.Id == id && m.Content == "你好|再见");
 
         int user = new Random().Next(100000, 900000);
-        DataBase.Instance.tSRSMS3_Addressbook.Add(new SRSMS3_AddressbookEntity { Userid = user, Groupid = 3, Srname = "张三", Mobile = "13900000001", Qq = "123" });
+        DataBase.Instance.tSRSMS3_Addressbook.Add(new SRSMS3_AddressbookEntity { Userid = user, Groupid = 3, Srname = "张三", Mobile = "13900000001", Qq = "123", Remark = "a|b" });
+        count = 0;
+        Assert.Equal("a|b", Assert.Single(DataBase.Instance.tSRSMS3_Addressbook.Get_EntityCollection(1, 10, ref count, null, " Userid=[$Userid$] ", new[] { new DataParameter("Userid", user) })).Remark);
+        Assert.Equal(1, count);
         var list = DataBase.Instance.tSRSMS3_Addressbook.Get_EntityCollection("Id,Mobile", null, " Userid=[$Userid$] ", new DataParameter("Userid", user));
         var row = Assert.Single(list);
         Assert.Equal("13900000001", row.Mobile);

@@ -113,12 +113,14 @@ public class GxhPageTests
             Ui.Host(page);
             var content = Ui.Find<RichTextBox>(page, "txtContent");
             Ui.ClickNode(page, n => n.Text == "客户A");
-            content.Text = "你好";
+            content.Text = new string('a', 134);
+            Ui.Find<TextBox>(page, "txtQM").Text = "签名";
             Ui.Click(Ui.Find<PictureBox>(page, "btnSend"));
-            Assert.Equal(new[] { "确定要发送短信吗？", "发送成功！总共发送2条短信。" }, ui.Messages);
+            Assert.Equal(new[] { "确定要发送短信吗？", "发送成功！总共发送6条短信。" }, ui.Messages);
             var sent = Assert.Single(s.Sent());
             Assert.Equal("13800000002,13800000001", sent.Numbers);
-            Assert.Equal("你好", sent.Content);
+            Assert.Equal(new string('a', 134) + "【签名】", sent.Content);
+            Assert.Equal(3, sent.Contentcount);
             Assert.Equal("立即发", sent.Sendtype);
             ui.OnFrame(f => Ui.Click(Ui.Find<Button>(f)));
             Ui.Click(Ui.Find<PictureBox>(page, "btnDingSiSend"));

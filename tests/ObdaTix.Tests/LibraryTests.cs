@@ -41,6 +41,8 @@ public class LibraryTests
         // 2023 has a leap second month; 2023-06-22 (Dragon Boat) is lunar 5/5.
         Assert.Equal(new DateTime(2023, 5, 5), c.GetChinaDateTime(new DateTime(2023, 6, 22)));
         Assert.Equal("初五", c.GetChinaDateTimestr(new DateTime(2023, 6, 22)));
+        // 2024-12-01 is lunar 11/1.
+        Assert.Equal("十一月", c.GetChinaDateTimestr(new DateTime(2024, 12, 1)));
         Assert.Throws<Exception>(() => c.GetChinaDateTime(new DateTime(1800, 1, 1)));
         Assert.Equal("", c.GetChinaDateTimestr(new DateTime(1800, 1, 1)));
     }

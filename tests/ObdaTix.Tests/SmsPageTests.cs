@@ -31,6 +31,13 @@ public class SmsPageTests
             Assert.Equal("13700000000", Ui.Find<TextBox>(byNumbers, "txtNumbers").Text);
             var byGroup = new SMSAdd(0, s.Group2.ToString());
             Assert.Equal("13900000003", Ui.Find<TextBox>(byGroup, "txtNumbers").Text);
+
+            // A group whose id ends in another group's id takes only its own contacts.
+            int group;
+            do group = s.Wordbook("联系人分组", "客户C", 3); while (group < 10);
+            s.Contact(group, "赵六", "13900000004", 4);
+            s.Contact(group % 10, "钱七", "13900000005", 5);
+            Assert.Equal("13900000004", Ui.Find<TextBox>(new SMSAdd(0, group.ToString()), "txtNumbers").Text);
         });
     }
 
@@ -40,7 +47,7 @@ public class SmsPageTests
         new Seed();
         string saved = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".txt");
         string import = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".txt");
-        File.WriteAllText(import, "13700000001 13700000002\r\n13700000003");
+        File.WriteAllText(import, "13700000001 13700000002\r\n13700000003,\n\n\n");
         Ui.Run(ui =>
         {
             var page = new SMSAdd();
@@ -169,7 +176,7 @@ public class SmsPageTests
             var numbers = Ui.Find<TextBox>(page, "txtNumbers");
             var content = Ui.Find<RichTextBox>(page, "txtContent");
             numbers.Text = Lines("13800000001", "13800000002");
-            content.Text = new string('a', 150);
+            content.Text = new string('a', 134);
             Ui.Find<TextBox>(page, "txtQM").Text = "签名";
             Ui.Click(Ui.Find<PictureBox>(page, "btnSend"));
             Assert.Equal(new[] { "确定要发送短信吗？", "发送成功！总共发送6条短信。" }, ui.Messages);
@@ -177,7 +184,7 @@ public class SmsPageTests
             Assert.Equal("13800000001,13800000002", sent.Numbers);
             Assert.Equal(2, sent.Numberscount);
             Assert.Equal(3, sent.Contentcount);
-            Assert.Equal(new string('a', 150) + "【签名】", sent.Content);
+            Assert.Equal(new string('a', 134) + "【签名】", sent.Content);
             Assert.Equal(s.PassagewayId, sent.Passagewayid);
             Assert.Equal("立即发", sent.Sendtype);
 

@@ -351,13 +351,13 @@ namespace ObdaTix.ManageSystem.ClientApplication.Pages.GXH
                 ett.Content += "【" + txtQM.Text + "】";
             }
             // The gateway is billed as one segment when it gives no per-segment size or the signed
-            // text fits in 70 characters. Otherwise the count is the unsigned text length divided
+            // text fits in 70 characters. Otherwise the count is the signed text length divided
             // by Smssinglecount, rounded up, so 140 characters at 67 per segment gives 3.
             if (smsSingleCount <= 0 || ett.Content.Length <= 70)
                 ett.Contentcount = 1;
             else
-                ett.Contentcount = (txtContent.Text.Length % smsSingleCount == 0
-                    ? txtContent.Text.Length / smsSingleCount : (txtContent.Text.Length / smsSingleCount) + 1);//字数计算
+                ett.Contentcount = (ett.Content.Length % smsSingleCount == 0
+                    ? ett.Content.Length / smsSingleCount : (ett.Content.Length / smsSingleCount) + 1);//字数计算
             ett.Dtype = "短信";
             ett.Numbers = numbers;
             // This is the number of comma-separated entries, so "a,b,c" gives 3.
@@ -470,9 +470,9 @@ namespace ObdaTix.ManageSystem.ClientApplication.Pages.GXH
             String strConn = "";
             String filename = strFileName;
             DataTable dt = new DataTable();
-            // The provider is chosen from the last four characters. Only a lowercase "xlsx" ending
+            // The provider is chosen from the last four characters, in any case. An "xlsx" ending
             // uses ACE. Every other file uses Jet.
-            if (strFileName.Substring(strFileName.Length - 4) == "xlsx")
+            if (strFileName.Substring(strFileName.Length - 4).ToLower() == "xlsx")
             {
                 strConn = @"Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + filename + @";Extended Properties=Excel 12.0;";
             }

@@ -79,10 +79,8 @@ namespace ObdaTix.ManageSystem.ClientApplication.Pages.P1
         /// <returns></returns>
         public bool IsPhone(string strPhone)
         {
-            // The number must start with 1, then one or more of 3, comma, 5 or 8 (the comma in the
-            // class is literal), then nine digits. There is no end anchor, so trailing characters
-            // still match.
-            return System.Text.RegularExpressions.Regex.IsMatch(strPhone, @"^[1]+[3,5,8]+\d{9}");
+            // The number is 1, then one of 3, 5 or 8, then nine digits, and nothing more.
+            return System.Text.RegularExpressions.Regex.IsMatch(strPhone, @"^1[358]\d{9}$");
         }
 
         /// <summary>
@@ -325,15 +323,15 @@ namespace ObdaTix.ManageSystem.ClientApplication.Pages.P1
             }
 
             // One part if the channel gives no per-part size or the text with signature is at most
-            // 70 characters. Otherwise the part count is the content length without the signature
+            // 70 characters. Otherwise the part count is the length of the text with signature
             // divided by the channel's per-part size, rounded up. Example: 150 characters at 67
             // per part gives 150/67 = 2 remainder 16, so 3 parts.
             if (smsdbcount <= 0 || m.Content.Length <= 70) m.Contentcount = 1;
-            else m.Contentcount = this.txtContent.Text.Length % smsdbcount == 0 ? this.txtContent.Text.Length / smsdbcount : this.txtContent.Text.Length / smsdbcount + 1;
+            else m.Contentcount = m.Content.Length % smsdbcount == 0 ? m.Content.Length / smsdbcount : m.Content.Length / smsdbcount + 1;
 
             m.Dtype = "短信";
-            m.Numbers = this.txtNumbers.Text.Replace("\r\n", ",").Replace("\n", ",");
-            // Counts comma-separated pieces, so blank lines count as numbers too.
+            // Blank lines are left out, so they are neither sent nor counted.
+            m.Numbers = string.Join(",", this.txtNumbers.Text.Replace("\r\n", ",").Replace("\n", ",").Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries));
             m.Numberscount = m.Numbers.Split(',').Length;
             m.Passagewayid = Convert.ToInt32(Param.Passageways.Split(',')[0]);
             m.Remark = "";
@@ -369,9 +367,9 @@ namespace ObdaTix.ManageSystem.ClientApplication.Pages.P1
         private void SetTextBoxNumbers()
         {
             string strIds = this.srTreeeview1.GetSelectedIds();
-            // "-1" selects every cached entry. Otherwise an entry matches when its group id
-            // followed by a comma is a substring of the comma-terminated id list.
-            var lstAddEntlist = strIds.Equals("-1") ? this.priAddressEntList : this.priAddressEntList.FindAll(m => (strIds + ",").Contains(m.Groupid + ","));
+            // "-1" selects every cached entry. Otherwise an entry matches when its group id is one
+            // of the comma-separated ids.
+            var lstAddEntlist = strIds.Equals("-1") ? this.priAddressEntList : this.priAddressEntList.FindAll(m => ("," + strIds + ",").Contains("," + m.Groupid + ","));
 
             string strNumbers = "";
             if (lstAddEntlist != null)
@@ -482,7 +480,7 @@ namespace ObdaTix.ManageSystem.ClientApplication.Pages.P1
                 mobilenum = mobilenum.Replace(" ", ",");//空格
 
                 if (mobilenum.Trim().EndsWith(","))
-                    mobilenum = mobilenum.Trim().Substring(0, mobilenum.Length - 1);
+                    mobilenum = mobilenum.Trim().Substring(0, mobilenum.Trim().Length - 1);
             }
             if (mobilenum.Trim().StartsWith(","))
                 mobilenum = mobilenum.Trim().Substring(1);//去掉第一个空位

@@ -79,7 +79,7 @@ namespace ObdaTix.ManageSystem.ClientLibrary.ObdaTix
                 this.time = time;
                 if (dayOfMonth == 1)
                 {
-                    return GetHAN(month) + "月";
+                    return (month > 10 ? "十" : "") + GetHAN(month % 10) + "月";
                 }
                 else if (dayOfMonth > 1 && dayOfMonth < 11)
                 {
@@ -91,7 +91,7 @@ namespace ObdaTix.ManageSystem.ClientLibrary.ObdaTix
                 }
                 else if (dayOfMonth >= 20 && dayOfMonth < 30)
                 {
-                    return "廿" + GetHAN(dayOfMonth % 20);
+                    return (dayOfMonth == 20 ? "二" : "廿") + GetHAN(dayOfMonth % 20);
                 }
                 else if (dayOfMonth >= 30 && dayOfMonth < 40)
                 {

@@ -24,11 +24,11 @@ namespace ObdaTix.ManageSystem.Library.Data
             var h = new HtmlExecute();
             if (string.IsNullOrEmpty(strParams))
             {
-                strParams += string.Format("username={0}&pwd={1}", Param.Loginname, Param.Pwd);
+                strParams += string.Format("username={0}&pwd={1}", System.Web.HttpUtility.UrlEncode(Param.Loginname), System.Web.HttpUtility.UrlEncode(Param.Pwd));
             }
             else
             {
-                strParams += string.Format("&username={0}&pwd={1}", Param.Loginname, Param.Pwd);
+                strParams += string.Format("&username={0}&pwd={1}", System.Web.HttpUtility.UrlEncode(Param.Loginname), System.Web.HttpUtility.UrlEncode(Param.Pwd));
             }
             var url = string.Format("http://{0}/Ashx/{1}.ashx?{2}", priStrIP, strClassname, strParams);
             var backObj = h.SendRequest(url, Encoding.GetEncoding("gb2312"));

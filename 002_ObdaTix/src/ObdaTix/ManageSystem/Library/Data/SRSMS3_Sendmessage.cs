@@ -29,7 +29,7 @@ namespace ObdaTix.ManageSystem.Library.Data
             string inputParam = string.Format("method=Get_EntityCollectionNoNumbers&pageIndex={0}&pageSize={1}&orderCollection={2}&whereStr={3}&whereParamCollection={4}", pageIndex, pageSize, HttpUtility.UrlEncode(JsonConvert.SerializeObject(orderCollection)), HttpUtility.UrlEncode(whereStr), HttpUtility.UrlEncode(JsonConvert.SerializeObject(whereParamCollection)));
             string result = _requestHelper.Request(_Classname, inputParam);
 
-            string[] res = result.Split('|');
+            string[] res = System.Text.RegularExpressions.Regex.Split(result, @"\|(?=[^|]*$)");
 
             // The reply is still split as "json|count", so res[1] must be present even here, or
             // IndexOutOfRangeException is thrown.

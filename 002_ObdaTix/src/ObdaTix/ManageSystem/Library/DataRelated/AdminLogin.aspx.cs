@@ -32,7 +32,8 @@ namespace ObdaTix.ManageSystem.Library.DataRelated
         SRUserEntity priSRUsers = new SRUserEntity();
 
         /// <summary>
-        /// Checks run in order: licence, account lookup, enabled flag, login record, password.
+        /// Checks run in order: licence, account lookup, enabled flag, password; only a matching
+        /// password writes the login record.
         /// Needs a current HTTP request. Only a matching password stores the user id in the session
         /// under "SRUserId".
         /// </summary>
@@ -57,6 +58,8 @@ namespace ObdaTix.ManageSystem.Library.DataRelated
             if (!priSRUsers.Enable)
                 return SRLoginResultType.NoEnable;
 
+            // A failed attempt leaves the last login record as it was.
+            if (priSRUsers.Pwd.Equals(SRFun.Encrypt(strPwd, 1)))
             try
             {
                 // The previous time and address move to the Last fields before they are
@@ -105,6 +108,7 @@ namespace ObdaTix.ManageSystem.Library.DataRelated
             if (!priSRUsers.Enable)
                 return SRLoginResultType.NoEnable;
 
+            if (priSRUsers.Pwd.Equals(SRFun.Encrypt(strPwd, 1)))
             try
             {
                 priSRUsers.Lastlogindate = priSRUsers.Logindate;

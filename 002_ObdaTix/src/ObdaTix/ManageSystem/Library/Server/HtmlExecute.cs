@@ -47,7 +47,7 @@ namespace ObdaTix.ManageSystem.Library.Server
         /// <summary>
         /// POST request. For "host/path?a=1&amp;b=2", it posts "a=1&amp;b=2" to "host/path". Text
         /// after a second '?' is dropped. With no '?', the [1] index throws. Unlike the GET
-        /// overload, exceptions reach the caller.
+        /// overload, exceptions reach the caller. The response is closed once it has been read.
         /// </summary>
         public string SendRequest(string strUrl, Encoding dataEncode)
         {
@@ -64,8 +64,11 @@ namespace ObdaTix.ManageSystem.Library.Server
             if (myResponce == null) return null;
             // The reply is read with StreamReader's default encoding, not dataEncode, and leading
             // and trailing whitespace is trimmed.
-            StreamReader sr = new StreamReader(myResponce.GetResponseStream());
-            return sr.ReadToEnd().Trim();
+            using (myResponce)
+            using (StreamReader sr = new StreamReader(myResponce.GetResponseStream()))
+            {
+                return sr.ReadToEnd().Trim();
+            }
         }
 
         /// <summary>
@@ -83,9 +86,9 @@ namespace ObdaTix.ManageSystem.Library.Server
                 // first </body>.
                 String regStr = TransferStr("<body>") + "((?:.|\n)*?)" + TransferStr("</body>");
                 String geStr = GetRegValue(regStr, web);
-                // Replace is case-sensitive while the match ignores case. "<BODY>5</BODY>" is
-                // matched, but its tags stay, so conversion fails and -100 is returned.
-                geStr = RemoveStrtAndEndStr(geStr, "<body>", "</body>");
+                // The match ignores case and Replace does not, so the tags are lowered first:
+                // "<BODY>5</BODY>" gives 5.
+                geStr = RemoveStrtAndEndStr(geStr.ToLower(), "<body>", "</body>");
                 geStr = geStr.Replace("\r\n", "").Trim();
                 jgCode = Convert.ToInt32(geStr);
             }

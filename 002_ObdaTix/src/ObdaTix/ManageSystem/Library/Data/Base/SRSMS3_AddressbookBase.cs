@@ -292,9 +292,9 @@ namespace ObdaTix.ManageSystem.Library.Data.Base
 			string url = string.Format("method=Get_EntityCollection3&pageIndex={0}&pageSize={1}&orderCollection={2}&whereStr={3}&whereParamCollection={4}", pageIndex, pageSize, HttpUtility.UrlEncode(JsonConvert.SerializeObject(orderCollection)), HttpUtility.UrlEncode(whereStr), HttpUtility.UrlEncode(JsonConvert.SerializeObject(whereParamCollection)));
 			string result = _requestHelper.Request(_Classname, url);
 			// The reply is "<json list>|<total count>", for example "[...]|42" gives 42 as
-			// recordCount. A '|' inside any serialized text field would shift the parts and break
-			// both values.
-			string[] results = result.Split('|');
+			// recordCount. The reply is split at its last '|', so a '|' inside a text field stays in
+			// the list part.
+			string[] results = System.Text.RegularExpressions.Regex.Split(result, @"\|(?=[^|]*$)");
 			// If the reply has no '|', results[1] throws IndexOutOfRangeException. recordCount is
 			// then left unchanged.
 			recordCount = Convert.ToInt32(results[1]);
@@ -315,7 +315,7 @@ namespace ObdaTix.ManageSystem.Library.Data.Base
 			// serialized key/value collection instead.
 			string url = string.Format("method=Get_EntityCollection4&pageIndex={0}&pageSize={1}&orderCollection={2}&whereCollection={3}", pageIndex, pageSize, HttpUtility.UrlEncode(JsonConvert.SerializeObject(orderCollection)), HttpUtility.UrlEncode(JsonConvert.SerializeObject(whereCollection)));
 			string result = _requestHelper.Request(_Classname, url);
-			string[] results = result.Split('|');
+			string[] results = System.Text.RegularExpressions.Regex.Split(result, @"\|(?=[^|]*$)");
 			recordCount = Convert.ToInt32(results[1]);
 			return JsonConvert.DeserializeObject<List<SRSMS3_AddressbookEntity>>(results[0]);	
 		}

@@ -122,9 +122,8 @@ namespace ObdaTix.ManageSystem.Library.Data.Base
 			// and the total count.
 			string param = string.Format("method=Get_EntityCollection3&pageIndex={0}&pageSize={1}&orderCollection={2}&whereStr={3}&whereParamCollection={4}",pageIndex,pageSize,System.Web.HttpUtility.UrlEncode(Newtonsoft.Json.JsonConvert.SerializeObject(orderCollection)),System.Web.HttpUtility.UrlEncode(whereStr),System.Web.HttpUtility.UrlEncode(Newtonsoft.Json.JsonConvert.SerializeObject(whereParamCollection)));
 			// The reply is "pageJson|count", for example "[{...}]|42" giving a record count of 42.
-			// Split cuts at every '|', so a '|' inside the page JSON would shift the pieces and
-			// break both parses.
-			string[] returnValueCollection = _requestHelper.Request(_Classname, param).Split('|');
+			// It is split at its last '|', so a '|' inside the page JSON stays in the first piece.
+			string[] returnValueCollection = System.Text.RegularExpressions.Regex.Split(_requestHelper.Request(_Classname, param), @"\|(?=[^|]*$)");
 			// Fails if the reply has no '|' (index out of range) or the count text is not an
 			// integer.
 			recordCount = Convert.ToInt32(returnValueCollection[1]);
@@ -133,7 +132,7 @@ namespace ObdaTix.ManageSystem.Library.Data.Base
 		public List<SRSMS3_IpblacklistEntity> Get_EntityCollection(int pageIndex, int pageSize, ref int recordCount, OrderCollection<SRSMS3_IpblacklistEntity.FiledType> orderCollection, KeyValueCollection<SRSMS3_IpblacklistEntity.FiledType> whereCollection)
 		{
 			string param = string.Format("method=Get_EntityCollection4&pageIndex={0}&pageSize={1}&orderCollection={2}&whereCollection={3}",pageIndex,pageSize,System.Web.HttpUtility.UrlEncode(Newtonsoft.Json.JsonConvert.SerializeObject(orderCollection)),System.Web.HttpUtility.UrlEncode(Newtonsoft.Json.JsonConvert.SerializeObject(whereCollection)));
-			string[] returnValueCollection = _requestHelper.Request(_Classname, param).Split('|');
+			string[] returnValueCollection = System.Text.RegularExpressions.Regex.Split(_requestHelper.Request(_Classname, param), @"\|(?=[^|]*$)");
 			recordCount = Convert.ToInt32(returnValueCollection[1]);
 			return Newtonsoft.Json.JsonConvert.DeserializeObject<List<SRSMS3_IpblacklistEntity>>(returnValueCollection[0]);
 		}

@@ -113,9 +113,9 @@ namespace ObdaTix.ManageSystem.Library.Data.Base
 		{
 			// Both the paged records and the total count come back in one reply.
 			string param = string.Format("method=Get_EntityCollection3&pageIndex={0}&pageSize={1}&orderCollection={2}&whereStr={3}&whereParamCollection={4}",pageIndex,pageSize,System.Web.HttpUtility.UrlEncode(Newtonsoft.Json.JsonConvert.SerializeObject(orderCollection)),System.Web.HttpUtility.UrlEncode(whereStr),System.Web.HttpUtility.UrlEncode(Newtonsoft.Json.JsonConvert.SerializeObject(whereParamCollection)));
-			// Expected form is "pageJson|count", for example "[]|0" for an empty page. Any '|'
-			// inside the JSON splits it early and breaks parsing.
-			string[] returnValueCollection = _requestHelper.Request(_Classname, param).Split('|');
+			// Expected form is "pageJson|count", for example "[]|0" for an empty page. It is
+			// split at its last '|', so a '|' inside the JSON stays in the page part.
+			string[] returnValueCollection = System.Text.RegularExpressions.Regex.Split(_requestHelper.Request(_Classname, param), @"\|(?=[^|]*$)");
 			// Throws when the '|' is missing or the second piece is not an integer.
 			recordCount = Convert.ToInt32(returnValueCollection[1]);
 			return Newtonsoft.Json.JsonConvert.DeserializeObject<List<SRSMS3_MessagequeueEntity>>(returnValueCollection[0]);
@@ -123,7 +123,7 @@ namespace ObdaTix.ManageSystem.Library.Data.Base
 		public List<SRSMS3_MessagequeueEntity> Get_EntityCollection(int pageIndex, int pageSize, ref int recordCount, OrderCollection<SRSMS3_MessagequeueEntity.FiledType> orderCollection, KeyValueCollection<SRSMS3_MessagequeueEntity.FiledType> whereCollection)
 		{
 			string param = string.Format("method=Get_EntityCollection4&pageIndex={0}&pageSize={1}&orderCollection={2}&whereCollection={3}",pageIndex,pageSize,System.Web.HttpUtility.UrlEncode(Newtonsoft.Json.JsonConvert.SerializeObject(orderCollection)),System.Web.HttpUtility.UrlEncode(Newtonsoft.Json.JsonConvert.SerializeObject(whereCollection)));
-			string[] returnValueCollection = _requestHelper.Request(_Classname, param).Split('|');
+			string[] returnValueCollection = System.Text.RegularExpressions.Regex.Split(_requestHelper.Request(_Classname, param), @"\|(?=[^|]*$)");
 			recordCount = Convert.ToInt32(returnValueCollection[1]);
 			return Newtonsoft.Json.JsonConvert.DeserializeObject<List<SRSMS3_MessagequeueEntity>>(returnValueCollection[0]);
 		}

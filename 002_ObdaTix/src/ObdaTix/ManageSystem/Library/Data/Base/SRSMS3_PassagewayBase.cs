@@ -164,7 +164,7 @@ namespace ObdaTix.ManageSystem.Library.Data.Base
             string _iJson = _requestHelper.Request(_Classname, parameters);
             // Only the elements at index 0 and index 1 are read. A reply with no '|' makes index 1
             // out of range, and this throws before any records are returned.
-            string[]  _recordCount = _iJson.Split('|');
+            string[]  _recordCount = System.Text.RegularExpressions.Regex.Split(_iJson, @"\|(?=[^|]*$)");
             // Convert.ToInt32 throws if the text after '|' is not an integer.
             recordCount = Convert.ToInt32(_recordCount[1]);
             return JsonConvert.DeserializeObject<System.Collections.Generic.List<SRSMS3_PassagewayEntity>>(_recordCount[0]);
@@ -177,7 +177,7 @@ namespace ObdaTix.ManageSystem.Library.Data.Base
 		{
             string parameters = string.Format("method=Get_EntityCollection4&pageIndex={0}&pageSize={1}&orderCollection={2}&whereCollection={3}", pageIndex, pageSize, System.Web.HttpUtility.UrlEncode(JsonConvert.SerializeObject(orderCollection)), System.Web.HttpUtility.UrlEncode(JsonConvert.SerializeObject(whereCollection)));
             string _iJson = _requestHelper.Request(_Classname, parameters);
-            string[] _recordCount = _iJson.Split('|');
+            string[] _recordCount = System.Text.RegularExpressions.Regex.Split(_iJson, @"\|(?=[^|]*$)");
             recordCount = Convert.ToInt32(_recordCount[1]);
             return JsonConvert.DeserializeObject<System.Collections.Generic.List<SRSMS3_PassagewayEntity>>(_recordCount[0]);
         }

@@ -164,7 +164,7 @@ namespace ObdaTix.ManageSystem.Library.Data.Base
             string parameters = string.Format("method=Get_EntityCollection3&pageIndex={0}&pageSize={1}&orderCollection={2}&whereStr={3}&whereParamCollection={4}", pageIndex, pageSize, System.Web.HttpUtility.UrlEncode(JsonConvert.SerializeObject(orderCollection)), System.Web.HttpUtility.UrlEncode(whereStr), System.Web.HttpUtility.UrlEncode(JsonConvert.SerializeObject(whereParamCollection)));
             string _iJson = _requestHelper.Request(_Classname, parameters);
             // Only index 0 and index 1 are read. A reply without '|' throws an index error here.
-            string[]  _recordCount = _iJson.Split('|');
+            string[]  _recordCount = System.Text.RegularExpressions.Regex.Split(_iJson, @"\|(?=[^|]*$)");
             // recordCount is assigned before the list is deserialized, so it is already set even
             // if deserializing the list then throws.
             recordCount = Convert.ToInt32(_recordCount[1]);
@@ -178,7 +178,7 @@ namespace ObdaTix.ManageSystem.Library.Data.Base
 		{
             string parameters = string.Format("method=Get_EntityCollection4&pageIndex={0}&pageSize={1}&orderCollection={2}&whereCollection={3}", pageIndex, pageSize, System.Web.HttpUtility.UrlEncode(JsonConvert.SerializeObject(orderCollection)), System.Web.HttpUtility.UrlEncode(JsonConvert.SerializeObject(whereCollection)));
             string _iJson = _requestHelper.Request(_Classname, parameters);
-            string[] _recordCount = _iJson.Split('|');
+            string[] _recordCount = System.Text.RegularExpressions.Regex.Split(_iJson, @"\|(?=[^|]*$)");
             recordCount = Convert.ToInt32(_recordCount[1]);
             return JsonConvert.DeserializeObject<System.Collections.Generic.List<SRSMS3_ProductEntity>>(_recordCount[0]);
         }

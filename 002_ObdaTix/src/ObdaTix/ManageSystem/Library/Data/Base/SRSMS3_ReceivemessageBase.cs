@@ -149,7 +149,7 @@ namespace ObdaTix.ManageSystem.Library.Data.Base
 		}
 
 		/// <summary>
-		/// Paged query. The reply is not pure JSON but "json|count": the text before the first '|'
+		/// Paged query. The reply is not pure JSON but "json|count": the text before the last '|'
 		/// is the page and the text after it the total number of matching records, written to
 		/// recordCount.
 		/// </summary>
@@ -158,9 +158,9 @@ namespace ObdaTix.ManageSystem.Library.Data.Base
              string postData = string.Format("method=Get_EntityCollection3&pageIndex={0}&pageSize={1}&orderCollection={2}&whereStr={3}&whereParamCollection={4}",pageIndex,pageSize,HttpUtility.UrlEncode(JsonConvert.SerializeObject(orderCollection)),HttpUtility.UrlEncode(whereStr),HttpUtility.UrlEncode(JsonConvert.SerializeObject(whereParamCollection)));                    
              string tmp = _requestHelper.Request(_Classname,postData);
              char[] spliter = { '|' };
-             // Splits on every '|', so a '|' inside the JSON text shifts the parts; for
+             // Splits at the last '|', so a '|' inside the JSON text stays in the first part; for
              // "[{...}]|42" the parts are "[{...}]" and "42".
-             string[] tmpSpliter = tmp.Split(spliter);
+             string[] tmpSpliter = System.Text.RegularExpressions.Regex.Split(tmp, @"\|(?=[^|]*$)");
              // Throws IndexOutOfRangeException if the reply has no '|', and FormatException if the
              // part after it is not an integer.
              recordCount = Convert.ToInt32(tmpSpliter[1]);
@@ -177,7 +177,7 @@ namespace ObdaTix.ManageSystem.Library.Data.Base
              string postData = string.Format("method=Get_EntityCollection4&pageIndex={0}&pageSize={1}&orderCollection={2}&whereCollection={3}",pageIndex,pageSize,HttpUtility.UrlEncode(JsonConvert.SerializeObject(orderCollection)),HttpUtility.UrlEncode(JsonConvert.SerializeObject(whereCollection)));                    
              string tmp = _requestHelper.Request(_Classname,postData);
              char[] spliter = { '|' };
-             string[] tmpSpliter = tmp.Split(spliter);
+             string[] tmpSpliter = System.Text.RegularExpressions.Regex.Split(tmp, @"\|(?=[^|]*$)");
              recordCount = Convert.ToInt32(tmpSpliter[1]);
              return JsonConvert.DeserializeObject<List<SRSMS3_ReceivemessageEntity>>(tmpSpliter[0]);
 

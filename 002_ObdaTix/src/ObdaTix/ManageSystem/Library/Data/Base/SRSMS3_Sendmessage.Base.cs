@@ -190,16 +190,16 @@ namespace ObdaTix.ManageSystem.Library.Data.Base
             string inputParam = string.Format("method=Get_EntityCollection3&pageIndex={0}&pageSize={1}&orderCollection={2}&whereStr={3}&whereParamCollection={4}", pageIndex, pageSize, HttpUtility.UrlEncode(JsonConvert.SerializeObject(orderCollection)), HttpUtility.UrlEncode(whereStr), HttpUtility.UrlEncode(JsonConvert.SerializeObject(whereParamCollection)));
             string result = _requestHelper.Request(_Classname, inputParam);
 
-            // Split on every '|', so a '|' inside any serialized field value shifts the parts and
-            // res[0] is no longer the whole JSON list.
-            string[] res = result.Split('|');
+            // Split at the last '|', so a '|' inside any serialized field value stays in res[0],
+            // the whole JSON list.
+            string[] res = System.Text.RegularExpressions.Regex.Split(result, @"\|(?=[^|]*$)");
 
             // The paged response is "json|count"; res[1] must exist, so a reply without a '|'
             // throws IndexOutOfRangeException here, and a non-numeric count throws
             // FormatException.
             recordCount = Convert.ToInt32(res[1]);
 
-            // Only the text before the first '|' is parsed as the entity list; for "[{...}]|42"
+            // Only the text before the last '|' is parsed as the entity list; for "[{...}]|42"
             // this returns the list and recordCount becomes 42.
             return JsonConvert.DeserializeObject<List<SRSMS3_SendmessageEntity>>(res[0]);
         }
@@ -213,7 +213,7 @@ namespace ObdaTix.ManageSystem.Library.Data.Base
             string inputParam = string.Format("method=Get_EntityCollection4&pageIndex={0}&pageSize={1}&orderCollection={2}&whereCollection={3}", pageIndex, pageSize, HttpUtility.UrlEncode(JsonConvert.SerializeObject(orderCollection)), HttpUtility.UrlEncode(JsonConvert.SerializeObject(whereCollection)));
             string result = _requestHelper.Request(_Classname, inputParam);
 
-            string[] res = result.Split('|');
+            string[] res = System.Text.RegularExpressions.Regex.Split(result, @"\|(?=[^|]*$)");
 
             // Same "json|count" reply shape as the string-filter overload; a missing count part
             // throws before the list is parsed.

@@ -187,15 +187,15 @@ namespace ObdaTix.ManageSystem.Library.Data.Base
             string inputParam = string.Format("method=Get_EntityCollection3&pageIndex={0}&pageSize={1}&orderCollection={2}&whereStr={3}&whereParamCollection={4}", pageIndex, pageSize, HttpUtility.UrlEncode(JsonConvert.SerializeObject(orderCollection)), HttpUtility.UrlEncode(whereStr), HttpUtility.UrlEncode(JsonConvert.SerializeObject(whereParamCollection)));
             string result = _requestHelper.Request(_Classname, inputParam);
 
-            // Split on every '|', so a '|' inside any field value shifts the parts and res[0] is
-            // no longer the full JSON list.
-            string[] res = result.Split('|');
+            // Split at the last '|', so a '|' inside any field value stays in res[0], the full
+            // JSON list.
+            string[] res = System.Text.RegularExpressions.Regex.Split(result, @"\|(?=[^|]*$)");
 
             // The paged response is "json|count"; a reply without a '|' throws
             // IndexOutOfRangeException, and a non-numeric count throws FormatException.
             recordCount = Convert.ToInt32(res[1]);
 
-            // Only the part before the first '|' is parsed; for "[{...}]|42" this returns the list
+            // Only the part before the last '|' is parsed; for "[{...}]|42" this returns the list
             // and recordCount becomes 42.
             return JsonConvert.DeserializeObject<List<SRSMS3_SendstateEntity>>(res[0]);
         }
@@ -209,7 +209,7 @@ namespace ObdaTix.ManageSystem.Library.Data.Base
             string inputParam = string.Format("method=Get_EntityCollection4&pageIndex={0}&pageSize={1}&orderCollection={2}&whereCollection={3}", pageIndex, pageSize, HttpUtility.UrlEncode(JsonConvert.SerializeObject(orderCollection)), HttpUtility.UrlEncode(JsonConvert.SerializeObject(whereCollection)));
             string result = _requestHelper.Request(_Classname, inputParam);
 
-            string[] res = result.Split('|');
+            string[] res = System.Text.RegularExpressions.Regex.Split(result, @"\|(?=[^|]*$)");
 
             // Same "json|count" reply shape as the string-filter overload; a missing count part
             // throws before the list is parsed.

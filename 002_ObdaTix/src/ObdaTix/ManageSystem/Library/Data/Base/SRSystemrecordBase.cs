@@ -211,8 +211,8 @@ namespace ObdaTix.ManageSystem.Library.Data.Base
 			string url = string.Format("method=Get_EntityCollection3&pageIndex={0}&pageSize={1}&orderCollection={2}&whereStr={3}&whereParamCollection={4}", pageIndex, pageSize, HttpUtility.UrlEncode(JsonConvert.SerializeObject(orderCollection)), HttpUtility.UrlEncode(whereStr), HttpUtility.UrlEncode(JsonConvert.SerializeObject(whereParamCollection)));
 			string result = _requestHelper.Request(_Classname, url);
 			// The reply has the form "<json list>|<total>", for example "[...]|7" gives
-			// recordCount 7. A '|' in any record text would split the JSON wrongly.
-			string[] results = result.Split('|');
+			// recordCount 7. Only the last '|' splits it, so a '|' in record text stays in the JSON.
+			string[] results = System.Text.RegularExpressions.Regex.Split(result, @"\|(?=[^|]*$)");
 			// A reply without '|' throws IndexOutOfRangeException, and recordCount keeps its prior
 			// value.
 			recordCount = Convert.ToInt32(results[1]);
@@ -232,7 +232,7 @@ namespace ObdaTix.ManageSystem.Library.Data.Base
 			// Same "<list>|<total>" reply as the string-filter paging overload.
 			string url = string.Format("method=Get_EntityCollection4&pageIndex={0}&pageSize={1}&orderCollection={2}&whereCollection={3}", pageIndex, pageSize, HttpUtility.UrlEncode(JsonConvert.SerializeObject(orderCollection)), HttpUtility.UrlEncode(JsonConvert.SerializeObject(whereCollection)));
 			string result = _requestHelper.Request(_Classname, url);
-			string[] results = result.Split('|');
+			string[] results = System.Text.RegularExpressions.Regex.Split(result, @"\|(?=[^|]*$)");
 			recordCount = Convert.ToInt32(results[1]);
 			return JsonConvert.DeserializeObject<List<SRSystemrecordEntity>>(results[0]);	
 		}

@@ -149,10 +149,10 @@ namespace ObdaTix.ManageSystem.Library.Data.Base
         public List<SRUserEntity> Get_EntityCollection(int pageIndex, int pageSize, ref int recordCount, OrderCollection<SRUserEntity.FiledType> orderCollection, string whereStr, DataParameter[] whereParamCollection)
         {
             string para = String.Format("method=Get_EntityCollection3&pageIndex={0}&pageSize={1}&orderCollection={2}&whereStr={3}&whereParamCollection={4}", pageIndex, pageSize, HttpUtility.UrlEncode(JsonConvert.SerializeObject(orderCollection)), HttpUtility.UrlEncode(whereStr), HttpUtility.UrlEncode(JsonConvert.SerializeObject(whereParamCollection)));
-            // The paged reply is split on '|'. Part 0 is the JSON list and part 1 the total count,
-            // so a reply without a '|' makes res[1] throw, and a '|' inside the JSON would shift
-            // the parts.
-            string[] res = _requestHelper.Request(this._Classname, para).Split('|');
+            // The paged reply is split at its last '|'. Part 0 is the JSON list and part 1 the total
+            // count, so a reply without a '|' makes res[1] throw, and a '|' inside the JSON stays
+            // in part 0.
+            string[] res = System.Text.RegularExpressions.Regex.Split(_requestHelper.Request(this._Classname, para), @"\|(?=[^|]*$)");
             // The count is the total matching on the service side, not the size of this page. For
             // example, 45 matches with pageSize 20 give recordCount 45 and at most 20 entities.
             recordCount = Convert.ToInt32(res[1]);
@@ -164,7 +164,7 @@ namespace ObdaTix.ManageSystem.Library.Data.Base
         public List<SRUserEntity> Get_EntityCollection(int pageIndex, int pageSize, ref int recordCount, OrderCollection<SRUserEntity.FiledType> orderCollection, KeyValueCollection<SRUserEntity.FiledType> whereCollection)
         {
             string para = String.Format("method=Get_EntityCollection4&pageIndex={0}&pageSize={1}&orderCollection={2}&whereCollection={3}", pageIndex, pageSize, HttpUtility.UrlEncode(JsonConvert.SerializeObject(orderCollection)), HttpUtility.UrlEncode(JsonConvert.SerializeObject(whereCollection)));
-            string[] res = _requestHelper.Request(this._Classname, para).Split('|');
+            string[] res = System.Text.RegularExpressions.Regex.Split(_requestHelper.Request(this._Classname, para), @"\|(?=[^|]*$)");
             recordCount = Convert.ToInt32(res[1]);
             return JsonConvert.DeserializeObject<List<SRUserEntity>>(res[0]);
         }

@@ -147,10 +147,10 @@ namespace ObdaTix.ManageSystem.Library.Data.Base
         public List<SRWordbookEntity> Get_EntityCollection(int pageIndex, int pageSize, ref int recordCount, OrderCollection<SRWordbookEntity.FiledType> orderCollection, string whereStr, DataParameter[] whereParamCollection)
         {
             string para = String.Format("method=Get_EntityCollection3&pageIndex={0}&pageSize={1}&orderCollection={2}&whereStr={3}&whereParamCollection={4}", pageIndex, pageSize, HttpUtility.UrlEncode(JsonConvert.SerializeObject(orderCollection)), HttpUtility.UrlEncode(whereStr), HttpUtility.UrlEncode(JsonConvert.SerializeObject(whereParamCollection)));
-            // The reply is split on '|'. The first part is the JSON list and the second the total
-            // count, so a reply with no '|' throws at res[1], and a '|' inside the JSON breaks the
-            // split.
-            string[] res = _requestHelper.Request(this._Classname, para).Split('|');
+            // The reply is split at its last '|'. The first part is the JSON list and the second the
+            // total count, so a reply with no '|' throws at res[1], and a '|' inside the JSON stays
+            // in the first part.
+            string[] res = System.Text.RegularExpressions.Regex.Split(_requestHelper.Request(this._Classname, para), @"\|(?=[^|]*$)");
             // This is the total across all pages, not this page. For example, 45 rows with
             // pageSize 20 give 45 here and at most 20 items returned.
             recordCount = Convert.ToInt32(res[1]);
@@ -164,7 +164,7 @@ namespace ObdaTix.ManageSystem.Library.Data.Base
             string para = String.Format("method=Get_EntityCollection4&pageIndex={0}&pageSize={1}&orderCollection={2}&whereCollection={3}", pageIndex, pageSize, HttpUtility.UrlEncode(JsonConvert.SerializeObject(orderCollection)), HttpUtility.UrlEncode(JsonConvert.SerializeObject(whereCollection)));
             // The same split-based reply format as the other paged overload, with the same '|'
             // rules.
-            string[] res = _requestHelper.Request(this._Classname, para).Split('|');
+            string[] res = System.Text.RegularExpressions.Regex.Split(_requestHelper.Request(this._Classname, para), @"\|(?=[^|]*$)");
             recordCount = Convert.ToInt32(res[1]);
             return JsonConvert.DeserializeObject<List<SRWordbookEntity>>(res[0]);
         }
