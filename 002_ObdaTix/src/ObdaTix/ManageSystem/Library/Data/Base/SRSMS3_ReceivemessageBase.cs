@@ -157,7 +157,6 @@ namespace ObdaTix.ManageSystem.Library.Data.Base
 		{ 
              string postData = string.Format("method=Get_EntityCollection3&pageIndex={0}&pageSize={1}&orderCollection={2}&whereStr={3}&whereParamCollection={4}",pageIndex,pageSize,HttpUtility.UrlEncode(JsonConvert.SerializeObject(orderCollection)),HttpUtility.UrlEncode(whereStr),HttpUtility.UrlEncode(JsonConvert.SerializeObject(whereParamCollection)));                    
              string tmp = _requestHelper.Request(_Classname,postData);
-             char[] spliter = { '|' };
              // Splits at the last '|', so a '|' inside the JSON text stays in the first part; for
              // "[{...}]|42" the parts are "[{...}]" and "42".
              string[] tmpSpliter = System.Text.RegularExpressions.Regex.Split(tmp, @"\|(?=[^|]*$)");
@@ -176,7 +175,6 @@ namespace ObdaTix.ManageSystem.Library.Data.Base
 		{ 
              string postData = string.Format("method=Get_EntityCollection4&pageIndex={0}&pageSize={1}&orderCollection={2}&whereCollection={3}",pageIndex,pageSize,HttpUtility.UrlEncode(JsonConvert.SerializeObject(orderCollection)),HttpUtility.UrlEncode(JsonConvert.SerializeObject(whereCollection)));                    
              string tmp = _requestHelper.Request(_Classname,postData);
-             char[] spliter = { '|' };
              string[] tmpSpliter = System.Text.RegularExpressions.Regex.Split(tmp, @"\|(?=[^|]*$)");
              recordCount = Convert.ToInt32(tmpSpliter[1]);
              return JsonConvert.DeserializeObject<List<SRSMS3_ReceivemessageEntity>>(tmpSpliter[0]);

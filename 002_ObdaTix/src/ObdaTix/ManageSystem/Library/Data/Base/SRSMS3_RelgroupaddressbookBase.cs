@@ -148,7 +148,6 @@ namespace ObdaTix.ManageSystem.Library.Data.Base
 		{ 
              string postData = string.Format("method=Get_EntityCollection3&pageIndex={0}&pageSize={1}&orderCollection={2}&whereStr={3}&whereParamCollection={4}",pageIndex,pageSize,HttpUtility.UrlEncode(JsonConvert.SerializeObject(orderCollection)),HttpUtility.UrlEncode(whereStr),HttpUtility.UrlEncode(JsonConvert.SerializeObject(whereParamCollection)));                    
              string tmp = _requestHelper.Request(_Classname,postData);
-             char[] spliter = { '|' };
              // Only the last '|' splits the reply, so the JSON part may contain that character.
              string[] tmpSpliter = System.Text.RegularExpressions.Regex.Split(tmp, @"\|(?=[^|]*$)");
              // A reply without '|' throws IndexOutOfRangeException, and a non-numeric count throws
@@ -166,7 +165,6 @@ namespace ObdaTix.ManageSystem.Library.Data.Base
 		{ 
              string postData = string.Format("method=Get_EntityCollection4&pageIndex={0}&pageSize={1}&orderCollection={2}&whereCollection={3}",pageIndex,pageSize,HttpUtility.UrlEncode(JsonConvert.SerializeObject(orderCollection)),HttpUtility.UrlEncode(JsonConvert.SerializeObject(whereCollection)));                    
              string tmp = _requestHelper.Request(_Classname,postData);
-             char[] spliter = { '|' };
              string[] tmpSpliter = System.Text.RegularExpressions.Regex.Split(tmp, @"\|(?=[^|]*$)");
              recordCount = Convert.ToInt32(tmpSpliter[1]);
              return JsonConvert.DeserializeObject<List<SRSMS3_RelgroupaddressbookEntity>>(tmpSpliter[0]);
