@@ -93,16 +93,16 @@ public class LibraryTests
         HttpContext.Current = new HttpContext(new HttpRequest("", "http://localhost/a.aspx", "n=5&s=abc&d=2020-03-04&b=True&bad=x"), new HttpResponse(TextWriter.Null));
         try
         {
-            Assert.Equal(5, SRRequest1.GetQueryint("n"));
-            Assert.Equal(-1, SRRequest1.GetQueryint("missing"));
-            Assert.Equal(0, SRRequest1.GetQueryint("bad"));
-            Assert.Equal("abc", SRRequest1.GetQuerystring("s"));
-            Assert.Equal("", SRRequest1.GetQuerystring("missing"));
-            Assert.Equal(new DateTime(2020, 3, 4), SRRequest1.GetQueryDateTime("d"));
-            Assert.Equal(new DateTime(2000, 1, 1), SRRequest1.GetQueryDateTime("missing"));
-            Assert.True(SRRequest1.GetQuerybool("b"));
-            Assert.Null(SRRequest1.GetQuerybool("missing"));
-            Assert.Null(SRRequest1.GetQuerybool("bad"));
+            Assert.Equal(5, SRRequest.GetQueryint("n"));
+            Assert.Equal(-1, SRRequest.GetQueryint("missing"));
+            Assert.Equal(0, SRRequest.GetQueryint("bad"));
+            Assert.Equal("abc", SRRequest.GetQuerystring("s"));
+            Assert.Equal("", SRRequest.GetQuerystring("missing"));
+            Assert.Equal(new DateTime(2020, 3, 4), SRRequest.GetQueryDateTime("d"));
+            Assert.Equal(new DateTime(2000, 1, 1), SRRequest.GetQueryDateTime("missing"));
+            Assert.True(SRRequest.GetQuerybool("b"));
+            Assert.Null(SRRequest.GetQuerybool("missing"));
+            Assert.Null(SRRequest.GetQuerybool("bad"));
         }
         finally
         {

@@ -1,7 +1,7 @@
 using System;
 using System.Web;
 
-public static class SRRequest1
+public static class SRRequest
 {
     /// <summary>
     /// A missing key gives -1, while a non-numeric value gives 0. Running outside a request also
