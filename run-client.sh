@@ -4,10 +4,10 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build stubs/DataService/DataService.csproj -nologo -v q
-dotnet build 001_ObdaTixManageSystemClientApplica/ClientApplication.csproj -nologo -v q
+dotnet build ClientApplication/ClientApplication.csproj -nologo -v q
 dotnet stubs/DataService/bin/Debug/net10.0/DataService.dll 18739 "$PWD/dataservice.db" &
 pid=$!
 trap 'kill $pid' EXIT
 for i in $(seq 50); do (echo > /dev/tcp/127.0.0.1/18739) 2>/dev/null && break; sleep 0.2; done
-exe=001_ObdaTixManageSystemClientApplica/bin/Debug/net48/ClientApplication.exe
+exe=ClientApplication/bin/Debug/net48/ClientApplication.exe
 if [ -n "${DISPLAY:-}" ]; then mono "$exe"; else xvfb-run -a mono "$exe"; fi

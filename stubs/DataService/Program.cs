@@ -1,7 +1,7 @@
 // Stand-in for the SMS data service that the library's table proxies post to
 // (http://{IP}/Ashx/{Table}.ashx, form body "method=...&..."). The real service is not part of
 // this code. This small replacement keeps the rows in a SQLite database: one table per entity
-// class of 002_ObdaTix/src/*Entity.cs, its columns the entity's public properties, Id the
+// class of ObdaTix/src/*Entity.cs, its columns the entity's public properties, Id the
 // auto-increment key. Replies are JSON, "json|count" for the paged lists, "Error:<message>" on a
 // failure. Send stores the message row (there is no SMS gateway here).
 // Usage: dotnet run --project stubs/DataService -- <port> <database file>
