@@ -26,38 +26,38 @@ namespace ObdaTix.ManageSystem.Library.DataRelated
         /// </summary>
         public static SRSystemInit Get()
         {
-            SRSystemInit WR数据结果 = null;
+            SRSystemInit _result = null;
             // Dtype is passed as a parameter, while the Title literal is written directly into the
             // query text. The Title set below must keep exactly the same text, or the row just
             // created will not be found by this lookup.
-            SRWordbookEntity WR实体对象 = DataBase.Instance.tSRWordbook.Get_Entity(" Dtype=[$Dtype$] and Title='管理员' ", new DataParameter("Dtype", strDtype));
-            if (WR实体对象 == null)
+            SRWordbookEntity _wb = DataBase.Instance.tSRWordbook.Get_Entity(" Dtype=[$Dtype$] and Title='管理员' ", new DataParameter("Dtype", strDtype));
+            if (_wb == null)
             {
-                WR实体对象 = new SRWordbookEntity();
-                WR实体对象.Dtype = strDtype;
-                WR实体对象.Description = "Administrator";
-                WR实体对象.Remark = "";
+                _wb = new SRWordbookEntity();
+                _wb.Dtype = strDtype;
+                _wb.Description = "Administrator";
+                _wb.Remark = "";
                 // An order number of 1 places this group first when groups are sorted.
-                WR实体对象.Ordernumber = 1;
+                _wb.Ordernumber = 1;
                 // A Pid of -1 makes this group a top-level entry with no parent.
-                WR实体对象.Pid = -1;
-                WR实体对象.Title = "管理员";
-                DataBase.Instance.tSRWordbook.Add(WR实体对象);
+                _wb.Pid = -1;
+                _wb.Title = "管理员";
+                DataBase.Instance.tSRWordbook.Add(_wb);
                 // The row is read back after Add so the returned entity holds the values the
                 // database assigned, such as its Id, rather than only the values set here.
-                WR实体对象 = DataBase.Instance.tSRWordbook.Get_Entity(" Dtype=[$Dtype$] and Title='管理员' ", new DataParameter("Dtype", strDtype));
+                _wb = DataBase.Instance.tSRWordbook.Get_Entity(" Dtype=[$Dtype$] and Title='管理员' ", new DataParameter("Dtype", strDtype));
             }
             // The Remark column holds the JSON menu that Set writes. When nothing can be read back
             // from it, Set is called to write the full default menu and the administrator login.
-            WR数据结果 = JsonConvert.DeserializeObject<SRSystemInit>(WR实体对象.Remark);
-            if (WR数据结果 == null)
+            _result = JsonConvert.DeserializeObject<SRSystemInit>(_wb.Remark);
+            if (_result == null)
             {
-                WR数据结果 = new SRSystemInit();
+                _result = new SRSystemInit();
                 // Set writes to the database as well as filling in this object, so a first call to
                 // Get can create both the administrator row and the administrator login.
-                WR数据结果.Set();
+                _result.Set();
             }
-            return WR数据结果;
+            return _result;
         }
 
         /// <summary>
