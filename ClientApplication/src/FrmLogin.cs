@@ -39,8 +39,7 @@ namespace ObdaTix.ManageSystem.ClientApplication
             Bitmap bmp = null;
             try
             {
-                object o = Properties.Resources.ResourceManager.GetObject(strname, Properties.Resources.Culture);
-                bmp = (Bitmap)o;
+                bmp = (Bitmap)Properties.Resources.ResourceManager.GetObject(strname, Properties.Resources.Culture);
             }
             catch (Exception)
             {
@@ -148,10 +147,6 @@ namespace ObdaTix.ManageSystem.ClientApplication
                         global::Param.GroupId = entity.Groupid;
                         global::Param.Passageways = entity.Passageways;
 
-
-
-                        global::Param.LoginState = true;
-
                         DialogResult = DialogResult.OK;
                         this.Close();
                         break;
@@ -209,7 +204,7 @@ namespace ObdaTix.ManageSystem.ClientApplication
         {
 
             System.Configuration.Configuration xConfig = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None);
-            string strServer = xConfig.AppSettings.Settings["IP"].Value.ToString();
+            string strServer = xConfig.AppSettings.Settings["IP"].Value;
             string strUrl = string.Format("http://{0}/Register.aspx", strServer);
             System.Diagnostics.ProcessStartInfo ps = new System.Diagnostics.ProcessStartInfo();
             ps.Verb = "open";

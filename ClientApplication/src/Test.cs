@@ -60,7 +60,6 @@ namespace ObdaTix.ManageSystem.ClientApplication
         /// <returns></returns>
         private string GetMobileFormFilePath(string strFileName, int itype)
         {
-            string FilePath = strFileName;
             string tt = "";
             if (itype == 1)
             {
@@ -69,7 +68,7 @@ namespace ObdaTix.ManageSystem.ClientApplication
                 {
                     // The file is opened without sharing, so it cannot be read while another
                     // process holds it open. That failure is reported as a read error.
-                    FileStream fsr = new FileStream(FilePath, FileMode.Open, FileAccess.Read, FileShare.None);
+                    FileStream fsr = new FileStream(strFileName, FileMode.Open, FileAccess.Read, FileShare.None);
                     StreamReader sr = new StreamReader(fsr);
                     tt = sr.ReadToEnd();
                     if (!tt.Equals("") && !tt.StartsWith(","))

@@ -447,7 +447,6 @@ namespace ObdaTix.ManageSystem.ClientApplication.Pages.P1
 
         private string GetMobileFormFilePath(string strFileName, int itype)
         {
-            string filename = strFileName;//提取的文件所在的路径
             string mobilenum = "";//创建变量赋值为空
 
             if (itype == 1)
@@ -456,7 +455,7 @@ namespace ObdaTix.ManageSystem.ClientApplication.Pages.P1
                 {
                     // FileShare.None makes the open fail while another program holds the file,
                     // which ends in "读取文件失败".
-                    using (System.IO.FileStream fs = new System.IO.FileStream(filename, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.None))
+                    using (System.IO.FileStream fs = new System.IO.FileStream(strFileName, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.None))
                     using (System.IO.StreamReader w = new System.IO.StreamReader(fs))
                     {
                         mobilenum = w.ReadToEnd();

@@ -34,9 +34,7 @@ namespace Obdatix.Exam.Library.Controls
             Bitmap imgs = null;
             try
             {
-                object c = Resources.ResourceManager.GetObject(strname, Resources.Culture);
-                imgs = (Bitmap)c;
-                
+                imgs = (Bitmap)Resources.ResourceManager.GetObject(strname, Resources.Culture);
             }
             catch (Exception ee)
             {

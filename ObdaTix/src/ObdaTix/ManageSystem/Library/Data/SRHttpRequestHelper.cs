@@ -13,7 +13,7 @@ namespace ObdaTix.ManageSystem.Library.Data
         public   SRHttpRequestHelper()
         {
             System.Configuration.Configuration config_r = System.Configuration.ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
-            priStrIP = config_r.AppSettings.Settings["IP"].Value.ToString();
+            priStrIP = config_r.AppSettings.Settings["IP"].Value;
         }
 
         /// <summary>
