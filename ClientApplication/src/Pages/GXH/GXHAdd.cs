@@ -443,7 +443,7 @@ namespace ObdaTix.ManageSystem.ClientApplication.Pages.GXH
                     sheetName = Param.DPageParameter;
                     Param.DPageParameter = "";
                     //1.将excel中的数据导出到DataTable中
-                    DataTable dt = this.GetMobileFormFilePath(this.txtExcel_File.Text, sheetName);
+                    DataTable dt = this.GetExcelSheet(this.txtExcel_File.Text, sheetName);
                     this.dataGridViewExcel_1.DataSource = dt;
                     if (dt != null)
                     {
@@ -465,27 +465,26 @@ namespace ObdaTix.ManageSystem.ClientApplication.Pages.GXH
             }
         }
 
-        private DataTable GetMobileFormFilePath(string strFileName, string strExcelFile)
+        private DataTable GetExcelSheet(string strFileName, string strSheetName)
         {
             String strConn = "";
-            String filename = strFileName;
             DataTable dt = new DataTable();
             // The provider is chosen from the last four characters, in any case. An "xlsx" ending
             // uses ACE. Every other file uses Jet.
             if (strFileName.Substring(strFileName.Length - 4).ToLower() == "xlsx")
             {
-                strConn = @"Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + filename + @";Extended Properties=Excel 12.0;";
+                strConn = @"Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + strFileName + @";Extended Properties=Excel 12.0;";
             }
             else
             {
-                strConn = @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + filename + @";Extended Properties=Excel 8.0;";
+                strConn = @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + strFileName + @";Extended Properties=Excel 8.0;";
             }
 
             try
             {
                 // OLE DB addresses a worksheet as [Name$], so the sheet name from the picker gets
                 // a trailing $.
-                String strExcel = "select * from [" + strExcelFile + "$]";
+                String strExcel = "select * from [" + strSheetName + "$]";
 
                 OleDbCommand myCommand = new OleDbCommand(strExcel, new OleDbConnection(strConn));
                 OleDbDataAdapter myData = new OleDbDataAdapter(myCommand);
@@ -507,7 +506,7 @@ namespace ObdaTix.ManageSystem.ClientApplication.Pages.GXH
         {
             // The template address is built from the IP app setting. A missing key throws here.
             var appconfig = System.Configuration.ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
-            string ip = appconfig.AppSettings.Settings["IP"].Value.ToString();
+            string ip = appconfig.AppSettings.Settings["IP"].Value;
             string itemurl = "http://" + ip + "/Upfiles/Excel/Template/demo.xls";
             System.Diagnostics.ProcessStartInfo startInfo = new System.Diagnostics.ProcessStartInfo()
             {
@@ -544,23 +543,23 @@ namespace ObdaTix.ManageSystem.ClientApplication.Pages.GXH
             List<DataParameter> lstParm = new List<DataParameter>();
             lstParm.Add(new DataParameter("Dtype", "黑名单"));
             lstParm.Add(new DataParameter("Pid", Param.UserId));
-            IList<SRWordbookEntity> coll_Dlx1 = DataBase.Instance.tSRWordbook.Get_EntityCollection(null, string.Format(" Dtype=[$Dtype$] and Pid=[$Pid$]  {0} ", " and  Title in (" + AddInParameters("Number", numbers, lstParm) + ") "), lstParm.ToArray());
+            IList<SRWordbookEntity> coll_HMD = DataBase.Instance.tSRWordbook.Get_EntityCollection(null, string.Format(" Dtype=[$Dtype$] and Pid=[$Pid$]  {0} ", " and  Title in (" + AddInParameters("Number", numbers, lstParm) + ") "), lstParm.ToArray());
             // A null result is treated as no match.
-            if (coll_Dlx1 == null)
+            if (coll_HMD == null)
             {
                 MessageBox.Show("未检测到黑名单！");
                 return;
             }
-            string numbers1 = "";
-            foreach (SRWordbookEntity et in coll_Dlx1)
+            string hmdNumbers = "";
+            foreach (SRWordbookEntity et in coll_HMD)
             {
-                if (!string.IsNullOrEmpty(et.Title)) numbers1 += et.Title + ",";
+                if (!string.IsNullOrEmpty(et.Title)) hmdNumbers += et.Title + ",";
             }
-            if (numbers1.EndsWith(",")) numbers1 = numbers1.TrimEnd(',');
+            if (hmdNumbers.EndsWith(",")) hmdNumbers = hmdNumbers.TrimEnd(',');
 
             //显示黑名单
             FrmFrame ff = new FrmFrame() { Width = 303, Height = 310 };
-            ff.SetControl("黑名单", new HMDAdd(numbers1) { Name = "u1", Dock = DockStyle.Fill });
+            ff.SetControl("黑名单", new HMDAdd(hmdNumbers) { Name = "u1", Dock = DockStyle.Fill });
             if (ff.ShowDialog() == DialogResult.OK)
             {
                 // The dialog returns the numbers to exclude. Rebinding applies them through the
